@@ -1,0 +1,13 @@
+#region
+
+using System.Windows.Forms;
+
+#endregion
+
+namespace BRISANEX
+{
+    public enum LightStatus
+    {
+        Unknown, TurnedOn, TurnedOff
+    }
+}
