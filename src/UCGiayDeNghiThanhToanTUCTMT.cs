@@ -1,4 +1,3 @@
-using CrystalDecisions.CrystalReports.Engine;
 
 using System;
 

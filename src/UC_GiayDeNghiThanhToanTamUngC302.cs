@@ -8,7 +8,6 @@ using IFS2008_Controls;
 using IFS2008_DataAccess;
 using KETOAN;
 using IFS2008_Util;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace BRISANEX
 {

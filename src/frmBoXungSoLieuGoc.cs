@@ -4,9 +4,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using WELTADOR2008_Controls;
-using WELTADOR2008_Util;
-using WELTADOR;
+using IFS2008_Controls;
+using IFS2008_Util;
+using IFS;
 using KETOAN;
 namespace BRISANEX
 {
@@ -678,66 +678,66 @@ namespace BRISANEX
 		{
 			this.components = new System.ComponentModel.Container();
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmBoXungSoLieuGoc));
-			this.tapmain = new WELTADOR2008_TabControl();
+			this.tapmain = new IFS2008_TabControl();
 			this.tabPage2 = new TabPage();
-			this.btnCancel2 = new WELTADOR2008_Button();
-			this.btnok2 = new WELTADOR2008_Button();
-			this.weltaDor2008_GroupBox2 = new WELTADOR2008_GroupBox();
-			this.weltaDor2008_Label11 = new WELTADOR2008_Label();
-			this.dtngaySoTUKPDTthuocKH = new WELTADOR2008_DateTextBox(this.components);
-			this.weltaDor2008_Label10 = new WELTADOR2008_Label();
-			this.txtmacapngansach = new WELTADOR2008_TextBox();
-			this.dtngayCancudenghitamung = new WELTADOR2008_DateTextBox(this.components);
-			this.txtmaquy = new WELTADOR2008_TextBox();
-			this.weltaDor2008_Label6 = new WELTADOR2008_Label();
-			this.weltaDor2008_Label1 = new WELTADOR2008_Label();
-			this.weltaDor2008_Label4 = new WELTADOR2008_Label();
-			this.txtCancuGDNTUVDTUSO = new WELTADOR2008_TextBox();
-			this.weltaDor2008_Label2 = new WELTADOR2008_Label();
-			this.txtSoTUKPDTthuocKH = new WELTADOR2008_TextBox();
+			this.btnCancel2 = new IFS2008_Button();
+			this.btnok2 = new IFS2008_Button();
+			this.weltaDor2008_GroupBox2 = new IFS2008_GroupBox();
+			this.weltaDor2008_Label11 = new IFS2008_Label();
+			this.dtngaySoTUKPDTthuocKH = new IFS2008_DateTextBox(this.components);
+			this.weltaDor2008_Label10 = new IFS2008_Label();
+			this.txtmacapngansach = new IFS2008_TextBox();
+			this.dtngayCancudenghitamung = new IFS2008_DateTextBox(this.components);
+			this.txtmaquy = new IFS2008_TextBox();
+			this.weltaDor2008_Label6 = new IFS2008_Label();
+			this.weltaDor2008_Label1 = new IFS2008_Label();
+			this.weltaDor2008_Label4 = new IFS2008_Label();
+			this.txtCancuGDNTUVDTUSO = new IFS2008_TextBox();
+			this.weltaDor2008_Label2 = new IFS2008_Label();
+			this.txtSoTUKPDTthuocKH = new IFS2008_TextBox();
 			this.tabPage3 = new TabPage();
-			this.btnCancel3 = new WELTADOR2008_Button();
-			this.btnok3 = new WELTADOR2008_Button();
-			this.txtCancugiaydenghitamungduyetso = new WELTADOR2008_TextBox();
-			this.dtNGayDuyetCanCu = new WELTADOR2008_DateTextBox(this.components);
-			this.dtNgayCanCu = new WELTADOR2008_DateTextBox(this.components);
-			this.lbNGayDuyetCanCu = new WELTADOR2008_Label();
-			this.dtngayCancugiaydenghitamungduyetso = new WELTADOR2008_DateTextBox(this.components);
-			this.weltaDor2008_Label5 = new WELTADOR2008_Label();
-			this.weltaDor2008_Label8 = new WELTADOR2008_Label();
-			this.weltaDor2008_Label9 = new WELTADOR2008_Label();
+			this.btnCancel3 = new IFS2008_Button();
+			this.btnok3 = new IFS2008_Button();
+			this.txtCancugiaydenghitamungduyetso = new IFS2008_TextBox();
+			this.dtNGayDuyetCanCu = new IFS2008_DateTextBox(this.components);
+			this.dtNgayCanCu = new IFS2008_DateTextBox(this.components);
+			this.lbNGayDuyetCanCu = new IFS2008_Label();
+			this.dtngayCancugiaydenghitamungduyetso = new IFS2008_DateTextBox(this.components);
+			this.weltaDor2008_Label5 = new IFS2008_Label();
+			this.weltaDor2008_Label8 = new IFS2008_Label();
+			this.weltaDor2008_Label9 = new IFS2008_Label();
 			this.tabPage4 = new TabPage();
-			this.weltaDor2008_Button1 = new WELTADOR2008_Button();
-			this.btnok4 = new WELTADOR2008_Button();
-			this.weltaDor2008_GroupBox3 = new WELTADOR2008_GroupBox();
-			this.dtSoTUKPDTTKH = new WELTADOR2008_DateTextBox(this.components);
-			this.dtCanCuHDKTso = new WELTADOR2008_DateTextBox(this.components);
-			this.weltaDor2008_Label13 = new WELTADOR2008_Label();
-			this.weltaDor2008_Label14 = new WELTADOR2008_Label();
-			this.weltaDor2008_Label15 = new WELTADOR2008_Label();
-			this.txtCanCuHDKTso = new WELTADOR2008_TextBox();
-			this.weltaDor2008_Label16 = new WELTADOR2008_Label();
-			this.txtSoTUKPDTTKH = new WELTADOR2008_TextBox();
+			this.weltaDor2008_Button1 = new IFS2008_Button();
+			this.btnok4 = new IFS2008_Button();
+			this.weltaDor2008_GroupBox3 = new IFS2008_GroupBox();
+			this.dtSoTUKPDTTKH = new IFS2008_DateTextBox(this.components);
+			this.dtCanCuHDKTso = new IFS2008_DateTextBox(this.components);
+			this.weltaDor2008_Label13 = new IFS2008_Label();
+			this.weltaDor2008_Label14 = new IFS2008_Label();
+			this.weltaDor2008_Label15 = new IFS2008_Label();
+			this.txtCanCuHDKTso = new IFS2008_TextBox();
+			this.weltaDor2008_Label16 = new IFS2008_Label();
+			this.txtSoTUKPDTTKH = new IFS2008_TextBox();
 			this.tabPage5 = new TabPage();
-			this.weltaDor2008_GroupBox4 = new WELTADOR2008_GroupBox();
-			this.weltaDor2008_Label12 = new WELTADOR2008_Label();
-			this.dtngayky = new WELTADOR2008_DateTextBox(this.components);
-			this.weltaDor2008_GroupBox5 = new WELTADOR2008_GroupBox();
-			this.weltaDor2008_Label17 = new WELTADOR2008_Label();
-			this.txtSoTUKP = new WELTADOR2008_TextBox();
-			this.weltaDor2008_Label21 = new WELTADOR2008_Label();
-			this.weltaDor2008_Label19 = new WELTADOR2008_Label();
-			this.txtSoHD = new WELTADOR2008_TextBox();
-			this.cbbNguonKinhPhi = new WELTADOR2008_cbbListview_Label();
-			this.weltaDor2008_Label18 = new WELTADOR2008_Label();
-			this.cbbTCNKP = new WELTADOR2008_ComboBox();
-			this.txtNgayKT = new WELTADOR2008_Label();
-			this.weltaDor2008_Label20 = new WELTADOR2008_Label();
-			this.txtNgayBD = new WELTADOR2008_DateTextBox(this.components);
-			this.weltaDor2008_DateTextBox1 = new WELTADOR2008_DateTextBox(this.components);
-			this.chkTinhTong = new WELTADOR2008_CheckBox();
-			this.btnQuayLai = new WELTADOR2008_Button();
-			this.btnXem = new WELTADOR2008_Button();
+			this.weltaDor2008_GroupBox4 = new IFS2008_GroupBox();
+			this.weltaDor2008_Label12 = new IFS2008_Label();
+			this.dtngayky = new IFS2008_DateTextBox(this.components);
+			this.weltaDor2008_GroupBox5 = new IFS2008_GroupBox();
+			this.weltaDor2008_Label17 = new IFS2008_Label();
+			this.txtSoTUKP = new IFS2008_TextBox();
+			this.weltaDor2008_Label21 = new IFS2008_Label();
+			this.weltaDor2008_Label19 = new IFS2008_Label();
+			this.txtSoHD = new IFS2008_TextBox();
+			this.cbbNguonKinhPhi = new IFS2008_cbbListview_Label();
+			this.weltaDor2008_Label18 = new IFS2008_Label();
+			this.cbbTCNKP = new IFS2008_ComboBox();
+			this.txtNgayKT = new IFS2008_Label();
+			this.weltaDor2008_Label20 = new IFS2008_Label();
+			this.txtNgayBD = new IFS2008_DateTextBox(this.components);
+			this.weltaDor2008_DateTextBox1 = new IFS2008_DateTextBox(this.components);
+			this.chkTinhTong = new IFS2008_CheckBox();
+			this.btnQuayLai = new IFS2008_Button();
+			this.btnXem = new IFS2008_Button();
 			this.tabPageGiayDeNghiThanhToanTUC206 = new TabPage();
 			this.tapmain.SuspendLayout();
 			this.tabPage2.SuspendLayout();
@@ -1716,126 +1716,126 @@ namespace BRISANEX
 
 		private IContainer components;
 
-		private WELTADOR2008_TabControl tapmain;
+		private IFS2008_TabControl tapmain;
 
 		private TabPage tabPage2;
 
-		private WELTADOR2008_GroupBox weltaDor2008_GroupBox2;
+		private IFS2008_GroupBox weltaDor2008_GroupBox2;
 
-		private WELTADOR2008_Label weltaDor2008_Label1;
+		private IFS2008_Label weltaDor2008_Label1;
 
-		public WELTADOR2008_TextBox txtCancuGDNTUVDTUSO;
+		public IFS2008_TextBox txtCancuGDNTUVDTUSO;
 
-		private WELTADOR2008_Label weltaDor2008_Label2;
+		private IFS2008_Label weltaDor2008_Label2;
 
-		public WELTADOR2008_TextBox txtSoTUKPDTthuocKH;
+		public IFS2008_TextBox txtSoTUKPDTthuocKH;
 
-		private WELTADOR2008_DateTextBox dtngayCancudenghitamung;
+		private IFS2008_DateTextBox dtngayCancudenghitamung;
 
-		private WELTADOR2008_Label weltaDor2008_Label4;
+		private IFS2008_Label weltaDor2008_Label4;
 
-		private WELTADOR2008_Button btnCancel2;
+		private IFS2008_Button btnCancel2;
 
-		private WELTADOR2008_Button btnok2;
+		private IFS2008_Button btnok2;
 
-		private WELTADOR2008_DateTextBox dtngaySoTUKPDTthuocKH;
+		private IFS2008_DateTextBox dtngaySoTUKPDTthuocKH;
 
-		private WELTADOR2008_Label weltaDor2008_Label6;
+		private IFS2008_Label weltaDor2008_Label6;
 
 		private TabPage tabPage3;
 
-		public WELTADOR2008_TextBox txtCancugiaydenghitamungduyetso;
+		public IFS2008_TextBox txtCancugiaydenghitamungduyetso;
 
-		private WELTADOR2008_DateTextBox dtngayCancugiaydenghitamungduyetso;
+		private IFS2008_DateTextBox dtngayCancugiaydenghitamungduyetso;
 
-		private WELTADOR2008_Label weltaDor2008_Label8;
+		private IFS2008_Label weltaDor2008_Label8;
 
-		private WELTADOR2008_Label weltaDor2008_Label9;
+		private IFS2008_Label weltaDor2008_Label9;
 
-		private WELTADOR2008_Button btnCancel3;
+		private IFS2008_Button btnCancel3;
 
-		private WELTADOR2008_Button btnok3;
+		private IFS2008_Button btnok3;
 
-		private WELTADOR2008_Label weltaDor2008_Label11;
+		private IFS2008_Label weltaDor2008_Label11;
 
-		private WELTADOR2008_Label weltaDor2008_Label10;
+		private IFS2008_Label weltaDor2008_Label10;
 
-		public WELTADOR2008_TextBox txtmacapngansach;
+		public IFS2008_TextBox txtmacapngansach;
 
-		public WELTADOR2008_TextBox txtmaquy;
+		public IFS2008_TextBox txtmaquy;
 
 		private TabPage tabPage4;
 
-		private WELTADOR2008_Button weltaDor2008_Button1;
+		private IFS2008_Button weltaDor2008_Button1;
 
-		private WELTADOR2008_Button btnok4;
+		private IFS2008_Button btnok4;
 
-		private WELTADOR2008_GroupBox weltaDor2008_GroupBox3;
+		private IFS2008_GroupBox weltaDor2008_GroupBox3;
 
-		private WELTADOR2008_DateTextBox dtCanCuHDKTso;
+		private IFS2008_DateTextBox dtCanCuHDKTso;
 
-		private WELTADOR2008_Label weltaDor2008_Label13;
+		private IFS2008_Label weltaDor2008_Label13;
 
-		private WELTADOR2008_Label weltaDor2008_Label14;
+		private IFS2008_Label weltaDor2008_Label14;
 
-		private WELTADOR2008_Label weltaDor2008_Label15;
+		private IFS2008_Label weltaDor2008_Label15;
 
-		public WELTADOR2008_TextBox txtCanCuHDKTso;
+		public IFS2008_TextBox txtCanCuHDKTso;
 
-		private WELTADOR2008_Label weltaDor2008_Label16;
+		private IFS2008_Label weltaDor2008_Label16;
 
-		public WELTADOR2008_TextBox txtSoTUKPDTTKH;
+		public IFS2008_TextBox txtSoTUKPDTTKH;
 
-		private WELTADOR2008_DateTextBox dtSoTUKPDTTKH;
+		private IFS2008_DateTextBox dtSoTUKPDTTKH;
 
-		private WELTADOR2008_DateTextBox dtNGayDuyetCanCu;
+		private IFS2008_DateTextBox dtNGayDuyetCanCu;
 
-		private WELTADOR2008_DateTextBox dtNgayCanCu;
+		private IFS2008_DateTextBox dtNgayCanCu;
 
-		private WELTADOR2008_Label lbNGayDuyetCanCu;
+		private IFS2008_Label lbNGayDuyetCanCu;
 
-		private WELTADOR2008_Label weltaDor2008_Label5;
+		private IFS2008_Label weltaDor2008_Label5;
 
 		private TabPage tabPage5;
 
-		private WELTADOR2008_GroupBox weltaDor2008_GroupBox4;
+		private IFS2008_GroupBox weltaDor2008_GroupBox4;
 
-		protected internal WELTADOR2008_ComboBox cbbTCNKP;
+		protected internal IFS2008_ComboBox cbbTCNKP;
 
-		private WELTADOR2008_Label weltaDor2008_Label20;
+		private IFS2008_Label weltaDor2008_Label20;
 
-		private WELTADOR2008_DateTextBox weltaDor2008_DateTextBox1;
+		private IFS2008_DateTextBox weltaDor2008_DateTextBox1;
 
-		private WELTADOR2008_DateTextBox txtNgayBD;
+		private IFS2008_DateTextBox txtNgayBD;
 
-		private WELTADOR2008_Label txtNgayKT;
+		private IFS2008_Label txtNgayKT;
 
-		private WELTADOR2008_Label weltaDor2008_Label17;
+		private IFS2008_Label weltaDor2008_Label17;
 
-		private WELTADOR2008_Label weltaDor2008_Label18;
+		private IFS2008_Label weltaDor2008_Label18;
 
-		public WELTADOR2008_TextBox txtSoHD;
+		public IFS2008_TextBox txtSoHD;
 
-		private WELTADOR2008_Label weltaDor2008_Label19;
+		private IFS2008_Label weltaDor2008_Label19;
 
-		public WELTADOR2008_TextBox txtSoTUKP;
+		public IFS2008_TextBox txtSoTUKP;
 
-		private WELTADOR2008_Button btnQuayLai;
+		private IFS2008_Button btnQuayLai;
 
-		private WELTADOR2008_Button btnXem;
+		private IFS2008_Button btnXem;
 
-		private WELTADOR2008_Label weltaDor2008_Label21;
+		private IFS2008_Label weltaDor2008_Label21;
 
-		private WELTADOR2008_CheckBox chkTinhTong;
+		private IFS2008_CheckBox chkTinhTong;
 
-		private WELTADOR2008_cbbListview_Label cbbNguonKinhPhi;
+		private IFS2008_cbbListview_Label cbbNguonKinhPhi;
 
 		private TabPage tabPageGiayDeNghiThanhToanTUC206;
 
-		private WELTADOR2008_GroupBox weltaDor2008_GroupBox5;
+		private IFS2008_GroupBox weltaDor2008_GroupBox5;
 
-		private WELTADOR2008_Label weltaDor2008_Label12;
+		private IFS2008_Label weltaDor2008_Label12;
 
-		private WELTADOR2008_DateTextBox dtngayky;
+		private IFS2008_DateTextBox dtngayky;
 	}
 }

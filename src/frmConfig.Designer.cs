@@ -15,17 +15,17 @@ namespace BRISANEX
 
         private void InitializeComponent()
         {
-            this.gb1 = new WELTADOR2008_Controls.WELTADOR2008_GroupBox();
-            this.txtPort = new WELTADOR2008_Controls.WELTADOR2008_TextBox();
-            this.lblPort = new WELTADOR2008_Controls.WELTADOR2008_Label();
-            this.txtPass = new WELTADOR2008_Controls.WELTADOR2008_TextBox();
-            this.lblPass = new WELTADOR2008_Controls.WELTADOR2008_Label();
-            this.txtUser = new WELTADOR2008_Controls.WELTADOR2008_TextBox();
-            this.lblUsername = new WELTADOR2008_Controls.WELTADOR2008_Label();
-            this.txtServer = new WELTADOR2008_Controls.WELTADOR2008_TextBox();
-            this.lblServer = new WELTADOR2008_Controls.WELTADOR2008_Label();
-            this.btnSave = new WELTADOR2008_Controls.WELTADOR2008_Button();
-            this.btnExit = new WELTADOR2008_Controls.WELTADOR2008_Button();
+            this.gb1 = new IFS2008_Controls.IFS2008_GroupBox();
+            this.txtPort = new IFS2008_Controls.IFS2008_TextBox();
+            this.lblPort = new IFS2008_Controls.IFS2008_Label();
+            this.txtPass = new IFS2008_Controls.IFS2008_TextBox();
+            this.lblPass = new IFS2008_Controls.IFS2008_Label();
+            this.txtUser = new IFS2008_Controls.IFS2008_TextBox();
+            this.lblUsername = new IFS2008_Controls.IFS2008_Label();
+            this.txtServer = new IFS2008_Controls.IFS2008_TextBox();
+            this.lblServer = new IFS2008_Controls.IFS2008_Label();
+            this.btnSave = new IFS2008_Controls.IFS2008_Button();
+            this.btnExit = new IFS2008_Controls.IFS2008_Button();
             this.gb1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -229,16 +229,16 @@ namespace BRISANEX
             this.ResumeLayout(false);
         }
 
-        private WELTADOR2008_Controls.WELTADOR2008_GroupBox gb1;
-        private WELTADOR2008_Controls.WELTADOR2008_Button btnExit;
-        private WELTADOR2008_Controls.WELTADOR2008_TextBox txtServer;
-        private WELTADOR2008_Controls.WELTADOR2008_Label lblServer;
-        private WELTADOR2008_Controls.WELTADOR2008_TextBox txtPort;
-        private WELTADOR2008_Controls.WELTADOR2008_Label lblPort;
-        private WELTADOR2008_Controls.WELTADOR2008_TextBox txtPass;
-        private WELTADOR2008_Controls.WELTADOR2008_Label lblPass;
-        private WELTADOR2008_Controls.WELTADOR2008_TextBox txtUser;
-        private WELTADOR2008_Controls.WELTADOR2008_Label lblUsername;
-        private WELTADOR2008_Controls.WELTADOR2008_Button btnSave;
+        private IFS2008_Controls.IFS2008_GroupBox gb1;
+        private IFS2008_Controls.IFS2008_Button btnExit;
+        private IFS2008_Controls.IFS2008_TextBox txtServer;
+        private IFS2008_Controls.IFS2008_Label lblServer;
+        private IFS2008_Controls.IFS2008_TextBox txtPort;
+        private IFS2008_Controls.IFS2008_Label lblPort;
+        private IFS2008_Controls.IFS2008_TextBox txtPass;
+        private IFS2008_Controls.IFS2008_Label lblPass;
+        private IFS2008_Controls.IFS2008_TextBox txtUser;
+        private IFS2008_Controls.IFS2008_Label lblUsername;
+        private IFS2008_Controls.IFS2008_Button btnSave;
     }
 }

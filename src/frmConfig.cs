@@ -5,9 +5,9 @@ using System.IO;
 using System.Xml;
 using System.ServiceProcess;
 using Npgsql;
-using WELTADOR2008_DataAccess;
-using WELTADOR2008_Util;
-using WELTADOR2008_Controls;
+using IFS2008_DataAccess;
+using IFS2008_Util;
+using IFS2008_Controls;
 using System.Collections;
 using System.Text;
 
@@ -46,10 +46,10 @@ namespace BRISANEX
             }
             try
             {
-                if (File.Exists(frmMain.m_strWELTADORConfigFile))
+                if (File.Exists(frmMain.m_strIFSConfigFile))
                 {
                     // Giai ma ra file Config.xml
-                    CSupportMethod.DecryptFile(frmMain.m_strWELTADORConfigFile, frmMain.m_strConfigFile, frmMain.m_strPassToEncrypt);
+                    CSupportMethod.DecryptFile(frmMain.m_strIFSConfigFile, frmMain.m_strConfigFile, frmMain.m_strPassToEncrypt);
 
                     XmlTextReader reader = new XmlTextReader(frmMain.m_strConfigFile);
                     while (!reader.EOF)
@@ -164,7 +164,7 @@ namespace BRISANEX
                 writer.Close();
 
                 // Ma hoa file Config.xml
-                CSupportMethod.EncryptFile(frmMain.m_strConfigFile, frmMain.m_strWELTADORConfigFile, frmMain.m_strPassToEncrypt);
+                CSupportMethod.EncryptFile(frmMain.m_strConfigFile, frmMain.m_strIFSConfigFile, frmMain.m_strPassToEncrypt);
                 if (File.Exists(frmMain.m_strConfigFile))
                 {
                     File.Delete(frmMain.m_strConfigFile);

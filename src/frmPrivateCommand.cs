@@ -4,10 +4,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using WELTADOR2008_DataAccess;
-using WELTADOR2008_Util;
+using IFS2008_DataAccess;
+using IFS2008_Util;
 using System.Threading;
-using WELTADOR2008_Controls;
+using IFS2008_Controls;
 
 namespace BRISANEX
 {
@@ -152,7 +152,7 @@ namespace BRISANEX
                                 }
                                 catch (Exception ex)
                                 {
-                                    WELTADOR.ExceptionHandler.Process(ex);
+                                    IFS.ExceptionHandler.Process(ex);
                                 }
                             }
                             Close();
@@ -170,7 +170,7 @@ namespace BRISANEX
                                 }
                                 catch (Exception ex)
                                 {
-                                    WELTADOR.ExceptionHandler.Process(ex);
+                                    IFS.ExceptionHandler.Process(ex);
                                 }
                             }
                             Close();
@@ -191,7 +191,7 @@ namespace BRISANEX
                                 }
                                 catch (Exception ex)
                                 {
-                                    WELTADOR.ExceptionHandler.Process(ex);
+                                    IFS.ExceptionHandler.Process(ex);
                                 }
                             }
                             Close();

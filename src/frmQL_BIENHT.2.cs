@@ -6,7 +6,6 @@ using IFS2008_Util;
 using IFS2008_Controls;
 using Npgsql;
 using NpgsqlTypes;
-using ClsThamSoKeToan;
 using System.Collections;
 
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using IFS2008_Controls;
 using IFS2008_DataAccess;
 using DynamicReport;
-using Client.Common;
 using IFS2008_Util;
 using System.ServiceProcess;
 

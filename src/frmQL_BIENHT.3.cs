@@ -13,11 +13,11 @@ using System.Windows.Forms;
 using Npgsql;
 
 
-using WELTADOR2008_Util;
+using IFS2008_Util;
 using BRISANEX;
 
-using WELTADOR2008_Controls;
-using WELTADOR2008_DataAccess;
+using IFS2008_Controls;
+using IFS2008_DataAccess;
 #endregion
 namespace BRISANEX
 {
@@ -307,7 +307,7 @@ namespace BRISANEX
 
                                 // The folder is written only when the database is at a local
                                 // address; otherwise the stored folder is left as it was.
-                                if (WELTADOR2008_Util.CSupportMethod.IsLocalIpAddress(this.getIP_DB))
+                                if (IFS2008_Util.CSupportMethod.IsLocalIpAddress(this.getIP_DB))
                                 {
                                     ht = new Hashtable();
                                     ht.Add("GIA_TRI", txtPathFileBackup.Text.Trim());
@@ -406,7 +406,7 @@ namespace BRISANEX
                                 // value somewhere on the form. An item that was on and is now
                                 // unchecked gets its DM_CBO column cleared and its salary-table
                                 // column zeroed on every row.
-                                if (((WELTADOR2008_CheckBox)this.Controls.Find("chk" + str, true)[0]).Checked == false)
+                                if (((IFS2008_CheckBox)this.Controls.Find("chk" + str, true)[0]).Checked == false)
                                 {
                                     ht = new Hashtable();
                                     ht.Add(str, false);
@@ -494,7 +494,7 @@ namespace BRISANEX
             }
             catch (Exception ex)
             {
-                WELTADOR.ExceptionHandler.Process(ex);
+                IFS.ExceptionHandler.Process(ex);
             }
         }
 
@@ -557,7 +557,7 @@ namespace BRISANEX
                     {
                         // A database that cannot be opened or read is passed over and the loop
                         // goes on with the next one.
-                        WELTADOR.ExceptionHandler.Process(ef);
+                        IFS.ExceptionHandler.Process(ef);
                     }
                     finally
                     {

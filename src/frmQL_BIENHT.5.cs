@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace BRISANEX {
 
-	public partial class frmQL_BIENHT : WELTADOR2008_Controls.frmParent {
+	public partial class frmQL_BIENHT : IFS2008_Controls.frmParent {
 		// khai bao array
 		private System.Collections.ArrayList arMA_LHDV;
 
@@ -20,137 +20,137 @@ namespace BRISANEX {
 		private System.Collections.ArrayList arDEFA_PPTINHGV_VTHH;
 
 		// control user
-		private WELTADOR2008_Controls.WELTADOR2008_ComboBox cbbBIEN_HT__DEFA_PPTINHGV_VTHH;
+		private IFS2008_Controls.IFS2008_ComboBox cbbBIEN_HT__DEFA_PPTINHGV_VTHH;
 
-		private WELTADOR2008_Controls.WELTADOR2008_ComboBox cbbBIEN_HT__DEFA_HHOA_SP;
+		private IFS2008_Controls.IFS2008_ComboBox cbbBIEN_HT__DEFA_HHOA_SP;
 
-		private WELTADOR2008_Controls.WELTADOR2008_ComboBox cbbBIEB_HT__DECIMAL_SYMBOL;
+		private IFS2008_Controls.IFS2008_ComboBox cbbBIEB_HT__DECIMAL_SYMBOL;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__DEFA_TP_TIEN_NTE;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__DEFA_TP_TIEN_NTE;
 
-		private WELTADOR2008_Controls.WELTADOR2008_NumericUpDown nudBIEN_HT__DEFA_TP_TIEN_VND;
+		private IFS2008_Controls.IFS2008_NumericUpDown nudBIEN_HT__DEFA_TP_TIEN_VND;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__DEFA_TP_TIEN_VND;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__DEFA_TP_TIEN_VND;
 
-		private WELTADOR2008_Controls.WELTADOR2008_NumericUpDown nudBIEN_HT__DEFA_TP_TIEN_NTE;
+		private IFS2008_Controls.IFS2008_NumericUpDown nudBIEN_HT__DEFA_TP_TIEN_NTE;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__DEFA_TP_DGVND;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__DEFA_TP_DGVND;
 
-		private WELTADOR2008_Controls.WELTADOR2008_NumericUpDown nudBIEN_HT__DEFA_TP_DGVND;
+		private IFS2008_Controls.IFS2008_NumericUpDown nudBIEN_HT__DEFA_TP_DGVND;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__DEFA_TP_DGNTE;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__DEFA_TP_DGNTE;
 
-		private WELTADOR2008_Controls.WELTADOR2008_NumericUpDown nudBIEN_HT__DEFA_TP_DGNTE;
+		private IFS2008_Controls.IFS2008_NumericUpDown nudBIEN_HT__DEFA_TP_DGNTE;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__DEFA_TP_SOLUONG;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__DEFA_TP_SOLUONG;
 
-		private WELTADOR2008_Controls.WELTADOR2008_NumericUpDown nudBIEN_HT__DEFA_TP_SOLUONG;
+		private IFS2008_Controls.IFS2008_NumericUpDown nudBIEN_HT__DEFA_TP_SOLUONG;
 
-		private WELTADOR2008_Controls.WELTADOR2008_ComboBox cbbBIEN_HT__DEFA_THUE_GTGT;
+		private IFS2008_Controls.IFS2008_ComboBox cbbBIEN_HT__DEFA_THUE_GTGT;
 
-		private WELTADOR2008_Controls.WELTADOR2008_ComboBox cbbBIEN_HT__DEFA_HINHTHUC_SOKT;
+		private IFS2008_Controls.IFS2008_ComboBox cbbBIEN_HT__DEFA_HINHTHUC_SOKT;
 
-		private WELTADOR2008_Controls.WELTADOR2008_ComboBox cbbDM_TTE;
+		private IFS2008_Controls.IFS2008_ComboBox cbbDM_TTE;
 
-		private WELTADOR2008_Controls.WELTADOR2008_PictureBox pbDONVI__LOGO_PATH;
+		private IFS2008_Controls.IFS2008_PictureBox pbDONVI__LOGO_PATH;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__MASOTHUE_VAT;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__MASOTHUE_VAT;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__MA_DONVI;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__MA_DONVI;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__EMAIL;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__EMAIL;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__FAX;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__FAX;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__SO_DT;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__SO_DT;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__TINH_TP;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__TINH_TP;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__QUAN_HUYEN;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__QUAN_HUYEN;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__THUMUC;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__THUMUC;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__DIACHI;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__DIACHI;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__TEN_DONVI_CQ;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__TEN_DONVI_CQ;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__TEN_DONVI;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__TEN_DONVI;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__TK_NGANSACH_KB;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__TK_NGANSACH_KB;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__TEN_KHOBAC;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__TEN_KHOBAC;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__MA_DIABAN_HC;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__MA_DIABAN_HC;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__CHUCDANH_KTT;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__CHUCDANH_KTT;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__CHUCDANH_GD;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__CHUCDANH_GD;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__KETOAN_TRUONG;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__KETOAN_TRUONG;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__TEN_GIAMDOC_TTDV;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__TEN_GIAMDOC_TTDV;
 
-		private WELTADOR2008_Controls.WELTADOR2008_ComboBox cbbBIEN_HT__DEFA_THANG_HT;
+		private IFS2008_Controls.IFS2008_ComboBox cbbBIEN_HT__DEFA_THANG_HT;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__CHUCDANH_NLB;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__CHUCDANH_NLB;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__TEN_NLB;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__TEN_NLB;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__THU_QUY;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__THU_QUY;
 
-		private WELTADOR2008_Controls.WELTADOR2008_ComboBox cbbDM_LHDV;
+		private IFS2008_Controls.IFS2008_ComboBox cbbDM_LHDV;
 
-		private WELTADOR2008_Controls.WELTADOR2008_RadioButton rd_TINH_KH_TRON_THANG_0;
+		private IFS2008_Controls.IFS2008_RadioButton rd_TINH_KH_TRON_THANG_0;
 
-		private WELTADOR2008_Controls.WELTADOR2008_RadioButton rd_TINH_KH_TRON_THANG_1;
+		private IFS2008_Controls.IFS2008_RadioButton rd_TINH_KH_TRON_THANG_1;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBox txtDONVI__THUKHO;
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__THUKHO;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__MLTT;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__MLTT;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__GTGC;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__GTGC;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__SNLVT1T;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__SNLVT1T;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__BHYT_CQ;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__BHYT_CQ;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__BHXH_CQ;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__BHXH_CQ;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__HS_BHXH;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__HS_BHXH;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__HS_KPCD;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__HS_KPCD;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__KPCD_CQ;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__KPCD_CQ;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__HS_BHTN;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__HS_BHTN;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__BHTN_CQ;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__BHTN_CQ;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__HS_BHYT;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__HS_BHYT;
 
-		private WELTADOR2008_Controls.WELTADOR2008_CheckBox chkKMCP6099;
+		private IFS2008_Controls.IFS2008_CheckBox chkKMCP6099;
 
-		private WELTADOR2008_Controls.WELTADOR2008_CheckBox chkKMCP6051;
+		private IFS2008_Controls.IFS2008_CheckBox chkKMCP6051;
 
-		private WELTADOR2008_Controls.WELTADOR2008_CheckBox chkKMCP6049;
+		private IFS2008_Controls.IFS2008_CheckBox chkKMCP6049;
 
-		private WELTADOR2008_Controls.WELTADOR2008_CheckBox chkKMCP6004;
+		private IFS2008_Controls.IFS2008_CheckBox chkKMCP6004;
 
-		private WELTADOR2008_Controls.WELTADOR2008_CheckBox chkKMCP6003;
+		private IFS2008_Controls.IFS2008_CheckBox chkKMCP6003;
 
-		private WELTADOR2008_Controls.WELTADOR2008_CheckBox chkKMCP6002;
+		private IFS2008_Controls.IFS2008_CheckBox chkKMCP6002;
 
-		private WELTADOR2008_Controls.WELTADOR2008_CheckBox chkKMCP6001;
+		private IFS2008_Controls.IFS2008_CheckBox chkKMCP6001;
 
-		private WELTADOR2008_Controls.WELTADOR2008_DataGridView dgvKHAIBAOHSL;
+		private IFS2008_Controls.IFS2008_DataGridView dgvKHAIBAOHSL;
 
-		private WELTADOR2008_Controls.WELTADOR2008_cbbListview cbtktg;
+		private IFS2008_Controls.IFS2008_cbbListview cbtktg;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__BHXH_CQ_TKTG;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__BHXH_CQ_TKTG;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__BHXH_CQ_BH;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__BHXH_CQ_BH;
 
-		private WELTADOR2008_Controls.WELTADOR2008_TextBoxNumber txtBIEN_HT__TCTG;
+		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__TCTG;
 
 		// control xong
 		private string strPKColumnName;
@@ -167,7 +167,7 @@ namespace BRISANEX {
 		/// </summary>
 		private void bindDataToTab(int i) {
 			string strSQLCommand;
-			WELTADOR2008_DataAccess.CGetData objData;
+			IFS2008_DataAccess.CGetData objData;
 		    System.Data.DataTable dtData;
 			System.Data.DataRow[] foundRow;
 			string s_sql;
@@ -181,7 +181,7 @@ namespace BRISANEX {
 		        // The unit code is quoted with single quotes doubled so that it cannot end the SQL
 		        // literal. A null code matches an empty key.
 		        strSQLCommand = this.strSQLCommand + " WHERE \"" + strPKColumnName + "\" = '" + (frmMain.m_strMaDV ?? "").Replace("'", "''") + "'";
-		        objData = new WELTADOR2008_DataAccess.CGetData(frmMain.m_strConDBSYS);
+		        objData = new IFS2008_DataAccess.CGetData(frmMain.m_strConDBSYS);
 		        dtData = objData.GetDataTableBySql(strSQLCommand);
 		        // Every matching row overwrites the fields, so with duplicates the last row wins.
 		        // With no row the fields keep their previous contents.
@@ -198,7 +198,7 @@ namespace BRISANEX {
 		            this.txtDONVI__TINH_TP.Text = dr2["TINH_TP"].ToString();
 		            // These two calls run once for each matching row, not once per tab load.
 		            this.checkDemo(frmMain.m_strXMLPath);
-		            this.CheckbanQuyenMaDV = WELTADOR2008_Util.UnitReaderInstance.GetUnitIdNumber(frmMain.m_strXMLPath);
+		            this.CheckbanQuyenMaDV = IFS2008_Util.UnitReaderInstance.GetUnitIdNumber(frmMain.m_strXMLPath);
 		            this.txtDONVI__TK_NGANSACH_KB.Text = dr2["TK_NGANSACH_KB"].ToString();
 		            this.txtDONVI__TEN_KHOBAC.Text = dr2["TEN_KHOBAC"].ToString();
 		            this.txtDONVI__MA_DIABAN_HC.Text = dr2["MA_DIABAN_HC"].ToString();
@@ -274,19 +274,19 @@ namespace BRISANEX {
 		            // Rates are stored with "." as the decimal point and are shown with the
 		            // program's own symbol. For example, "17.5" shows as "17,5" when m_strDecimal
 		            // is ",".
-		            this.txtBIEN_HT__BHTN_CQ.Text = dr[0]["GIA_TRI"].ToString().Replace(".", WELTADOR2008_Controls.frmParent.m_strDecimal);
+		            this.txtBIEN_HT__BHTN_CQ.Text = dr[0]["GIA_TRI"].ToString().Replace(".", IFS2008_Controls.frmParent.m_strDecimal);
 		        }
 		        dr = dt.Select("[TEN_BIEN] = 'BHXH_CQ'");
 		        if (dr.Length > 0) {
-		            this.txtBIEN_HT__BHXH_CQ.Text = dr[0]["GIA_TRI"].ToString().Replace(".", WELTADOR2008_Controls.frmParent.m_strDecimal);
+		            this.txtBIEN_HT__BHXH_CQ.Text = dr[0]["GIA_TRI"].ToString().Replace(".", IFS2008_Controls.frmParent.m_strDecimal);
 		        }
 		        dr = dt.Select("[TEN_BIEN] = 'TYLEBHGIULAI'");
 		        if (dr.Length > 0) {
-		            this.txtBIEN_HT__BHXH_CQ_BH.Text = dr[0]["GIA_TRI"].ToString().Replace(".", WELTADOR2008_Controls.frmParent.m_strDecimal);
+		            this.txtBIEN_HT__BHXH_CQ_BH.Text = dr[0]["GIA_TRI"].ToString().Replace(".", IFS2008_Controls.frmParent.m_strDecimal);
 		        }
 		        dr = dt.Select("[TEN_BIEN] = 'TYLECHUYENTKTG'");
 		        if (dr.Length > 0) {
-		            this.txtBIEN_HT__BHXH_CQ_TKTG.Text = dr[0]["GIA_TRI"].ToString().Replace(".", WELTADOR2008_Controls.frmParent.m_strDecimal);
+		            this.txtBIEN_HT__BHXH_CQ_TKTG.Text = dr[0]["GIA_TRI"].ToString().Replace(".", IFS2008_Controls.frmParent.m_strDecimal);
 		        }
 		        dr = dt.Select("[TEN_BIEN] = 'TKTIENGUI'");
 		        if (dr.Length > 0) {
@@ -296,7 +296,7 @@ namespace BRISANEX {
 		        }
 		        dr = dt.Select("[TEN_BIEN] = 'BHYT_CQ'");
 		        if (dr.Length > 0) {
-		            this.txtBIEN_HT__BHYT_CQ.Text = dr[0]["GIA_TRI"].ToString().Replace(".", WELTADOR2008_Controls.frmParent.m_strDecimal);
+		            this.txtBIEN_HT__BHYT_CQ.Text = dr[0]["GIA_TRI"].ToString().Replace(".", IFS2008_Controls.frmParent.m_strDecimal);
 		        }
 		        dr = dt.Select("[TEN_BIEN] = 'GTGC'");
 		        if (dr.Length > 0) {
@@ -310,23 +310,23 @@ namespace BRISANEX {
 		        }
 		        dr = dt.Select("[TEN_BIEN] = 'HS_BHTN'");
 		        if (dr.Length > 0) {
-		            this.txtBIEN_HT__HS_BHTN.Text = dr[0]["GIA_TRI"].ToString().Replace(".", WELTADOR2008_Controls.frmParent.m_strDecimal);
+		            this.txtBIEN_HT__HS_BHTN.Text = dr[0]["GIA_TRI"].ToString().Replace(".", IFS2008_Controls.frmParent.m_strDecimal);
 		        }
 		        dr = dt.Select("[TEN_BIEN] = 'HS_BHXH'");
 		        if (dr.Length > 0) {
-		            this.txtBIEN_HT__HS_BHXH.Text = dr[0]["GIA_TRI"].ToString().Replace(".", WELTADOR2008_Controls.frmParent.m_strDecimal);
+		            this.txtBIEN_HT__HS_BHXH.Text = dr[0]["GIA_TRI"].ToString().Replace(".", IFS2008_Controls.frmParent.m_strDecimal);
 		        }
 		        dr = dt.Select("[TEN_BIEN] = 'HS_BHYT'");
 		        if (dr.Length > 0) {
-		            this.txtBIEN_HT__HS_BHYT.Text = dr[0]["GIA_TRI"].ToString().Replace(".", WELTADOR2008_Controls.frmParent.m_strDecimal);
+		            this.txtBIEN_HT__HS_BHYT.Text = dr[0]["GIA_TRI"].ToString().Replace(".", IFS2008_Controls.frmParent.m_strDecimal);
 		        }
 		        dr = dt.Select("[TEN_BIEN] = 'HS_KPCD'");
 		        if (dr.Length > 0) {
-		            this.txtBIEN_HT__HS_KPCD.Text = dr[0]["GIA_TRI"].ToString().Replace(".", WELTADOR2008_Controls.frmParent.m_strDecimal);
+		            this.txtBIEN_HT__HS_KPCD.Text = dr[0]["GIA_TRI"].ToString().Replace(".", IFS2008_Controls.frmParent.m_strDecimal);
 		        }
 		        dr = dt.Select("[TEN_BIEN] = 'KPCD_CQ'");
 		        if (dr.Length > 0) {
-		            this.txtBIEN_HT__KPCD_CQ.Text = dr[0]["GIA_TRI"].ToString().Replace(".", WELTADOR2008_Controls.frmParent.m_strDecimal);
+		            this.txtBIEN_HT__KPCD_CQ.Text = dr[0]["GIA_TRI"].ToString().Replace(".", IFS2008_Controls.frmParent.m_strDecimal);
 		        }
 		        dr = dt.Select("[TEN_BIEN] = 'MLTT'");
 		        if (dr.Length > 0) {
@@ -417,7 +417,7 @@ namespace BRISANEX {
 		/// </summary>
 		private void loadcbbDM_LHDV() {
 			this.cbbDM_LHDV.Items.Clear();
-			WELTADOR2008_DataAccess.CGetData dt = new WELTADOR2008_DataAccess.CGetData(frmMain.m_strConDBSYS);
+			IFS2008_DataAccess.CGetData dt = new IFS2008_DataAccess.CGetData(frmMain.m_strConDBSYS);
 			System.Data.DataTable tb = dt.GetDataTableBySql("SELECT \"MA_LHDV\",\"TEN_LHDV\" FROM \"DM_LHDV\" ");
 			this.arMA_LHDV = new System.Collections.ArrayList();
 			int i = 0;
@@ -492,7 +492,7 @@ namespace BRISANEX {
 			// This reads no columns and only tests whether any opening-balance row exists for the
 			// reporting year. If one does, the month choice is locked. A null year is compared as
 			// an empty string.
-			System.Collections.ArrayList alNAM = this.m_getData.GetColAsArrayList(" select '' from \"SODU_DKY\" where \"NAM\" = '" + (WELTADOR2008_Controls.frmParent.m_strNamBC ?? "").Replace("'", "''") + "' ");
+			System.Collections.ArrayList alNAM = this.m_getData.GetColAsArrayList(" select '' from \"SODU_DKY\" where \"NAM\" = '" + (IFS2008_Controls.frmParent.m_strNamBC ?? "").Replace("'", "''") + "' ");
 			if (alNAM.Count > 0) {
 				this.cbbBIEN_HT__DEFA_THANG_HT.Enabled = false;
 			}

@@ -1,12 +1,6 @@
 using System;
-using IFS2008.DataAccess;
-using IFS2008.Util;
-using IFS2008.Util.Function;
 using System.Windows.Forms;
-using IFS2008.Reports;
 using KETOAN;
-using QueryADataset;
-using IFS2008.ADO;
 using DANHMUC;
 
 namespace BRISANEX

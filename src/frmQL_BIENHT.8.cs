@@ -1,7 +1,7 @@
 using System.Windows.Forms;
-using EVBELIO_DataAccess;
-using EVBELIO_Util;
-using EVBELIO_Controls;
+using IFS2008_DataAccess;
+using IFS2008_Util;
+using IFS2008_Controls;
 using DynamicReport;
 
 namespace BRISANEX

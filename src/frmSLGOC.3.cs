@@ -9,9 +9,6 @@ using System.Text.RegularExpressions;
 using IFS2008_Util;
 using IFS2008_DataAccess;
 using IFS2008_Controls;
-using BRISANEX.Controller;
-using BRISANEX.Controller.DTOAN;
-using BRISANEX.Model.DTOAN;
 
 namespace BRISANEX
 {
@@ -20,39 +17,7 @@ namespace BRISANEX
         #region BienSLGOC
 
         private int indexCurBtnSearch = 0;
-        private IFS2008_Controls.IFS2008_GroupBox GroupBoxPrint;
-        private IFS2008_Controls.IFS2008_RadioButton rd_Giay_DNTTTU_C302;
-        private IFS2008_Controls.IFS2008_RadioButton rd_Giay_DNTTTU_C203;
-        private IFS2008_Controls.IFS2008_RadioButton rd_SODU_DKY;
-        private IFS2008_Controls.IFS2008_RadioButton rd_SLGOC;
-        private IFS2008_Controls.IFS2008_TextBox txtDM_KMCP__MA_KMCP;
-        private IFS2008_Controls.IFS2008_TextBox txtDM_DUAN__MA_DUAN;
-        private IFS2008_Controls.IFS2008_TextBox txtDM_LOAIKHOAN__MA_LOAIKHOAN;
-        private IFS2008_Controls.IFS2008_TextBox txtDM_CHUONG__MA_CHUONG;
-        private IFS2008_Controls.IFS2008_TextBox txtDM_NVON__MA_NVON;
-        private IFS2008_Controls.IFS2008_TextBox txtSLGOC__TK_NO;
-        private IFS2008_Controls.IFS2008_DateTextBox dtDenngay;
-        private IFS2008_Controls.IFS2008_DateTextBox dtTungay;
-        private IFS2008_Controls.IFS2008_DataGridView dgr;
-        private IFS2008_Controls.IFS2008_Button btnUpdateNull;
-        private IFS2008_Controls.IFS2008_DateTextBox dtSLGOC__NGAY_BKKB;
-        private IFS2008_Controls.IFS2008_Button btnUpdate;
-        private IFS2008_Controls.IFS2008_Panel pn_TK_CHI_TU;
-        private IFS2008_Controls.IFS2008_Panel pn_TK_TU;
-        private IFS2008_Controls.IFS2008_Panel Pn_NGAY_TTKB;
-        private IFS2008_Controls.IFS2008_TextBoxNumber txtDeNghiTT;
-        private IFS2008_Controls.IFS2008_TextBoxNumber txtSoDaDuyet;
-        private IFS2008_Controls.IFS2008_TextBoxNumber txtSOChuaDuyet;
-        private IFS2008_Controls.IFS2008_TextBox txtNVU__TEN_NVU;
-        private IFS2008_Controls.IFS2008_TextBox txtDM_TK__MA_TK;
-        private IFS2008_Controls.IFS2008_DataGridView dgrSoBangKe;
-        private IFS2008_Controls.IFS2008_Button btnContinue_to_tab3;
-        private IFS2008_Controls.IFS2008_RadioButton rd_List_SODU;
-        private IFS2008_Controls.IFS2008_RadioButton rd_List_SLGOC;
-        private ArrayList arrTxtMa;
 
-        private string action, soBK; // biến cục bộ của form
-        private string table_name = "SLGOC";
 
         #endregion
 

@@ -3,16 +3,12 @@ using IFS2008_DataAccess;
 using System.Windows.Forms;
 using BRISANEX;
 using IFS2008_Util;
-using QueryADataset;
 using IFS2008_Controls;
 using DynamicReport;
-using QueryADataset;
 using IFS2008_Util;
 using System.Collections;
 using DANHMUC;
-using CrystalDecisions.Windows.Forms;
 using System.Windows.Forms;
-using CrystalDecisions.Shared;
 
 namespace BRISANEX
 {

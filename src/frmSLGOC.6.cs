@@ -5,10 +5,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using WELTADOR2008_Controls;
-using WELTADOR2008_Util;
-using WELTADOR2008_DataAccess;
-using WELTADOR;
+using IFS2008_Controls;
+using IFS2008_Util;
+using IFS2008_DataAccess;
+using IFS;
 namespace BRISANEX
 {
     public partial class frmSLGOC : frmParent
@@ -134,7 +134,7 @@ namespace BRISANEX
             // This is set after setDgrHeader, so the blank header is the one that remains.
             dgr.Columns["DUYET_TTKB"].HeaderText = "";
 
-            WELTADOR2008_cbbListview cbbNVU_CAP_NGUON = new WELTADOR2008_cbbListview();
+            IFS2008_cbbListview cbbNVU_CAP_NGUON = new IFS2008_cbbListview();
             // The combo offers only task codes starting with KB03.
             cbbNVU_CAP_NGUON.dataTable = m_getData.GetDataTableBySql("select \"MA_NVU\",\"TEN_NVU\"  from \"DM_NVU\" where \"MA_NVU\" like 'KB03%'  order by \"MA_NVU\"");
             dgr.addComboboxListview(dgr.Columns["NVTT_KBAC"].Index, cbbNVU_CAP_NGUON);
@@ -192,7 +192,7 @@ namespace BRISANEX
             // Null, DBNull and blank input all become DBNull.
             if (str == null || str == DBNull.Value || str.ToString().Trim() == "")
                 return DBNull.Value;
-            return WELTADOR2008_TextBoxNumber.ReplaceSotheoHeThong(str.ToString().Trim());
+            return IFS2008_TextBoxNumber.ReplaceSotheoHeThong(str.ToString().Trim());
         }
         private System.Data.DataTable GetTableGIAYDENGHI()
         {
@@ -294,7 +294,7 @@ namespace BRISANEX
             if (arrs.Length < chiSo)
                 throw new Exception("Dieu kien loc loi");
             string strNgayBK = arrs[chiSo];
-            WELTADOR2008_DateTextBox txtngaybk = new WELTADOR2008_DateTextBox();
+            IFS2008_DateTextBox txtngaybk = new IFS2008_DateTextBox();
             txtngaybk.Text = strNgayBK;
             return txtngaybk.Date_DatabaseType;
         }

@@ -22,7 +22,6 @@ namespace BRISANEX
         ArrayList arrBtnSearch = new ArrayList();
 		private string action="";
 		private bool m_blSuDungPhieuMoi; 
-		private int indexCurBtnSearch;
 		private int checkCountRecod = 0;
         private int NumberRecodeChecked = 9;
 		private string seperator=m_strSepaNumber;

@@ -1,0 +1,5 @@
+// Stand-in for QueryADataSet (see README): skeleton.
+namespace QueryADataSet
+{
+    public static class DsCommand { }
+}
