@@ -634,7 +634,7 @@ namespace BRISANEX
             // 
             // tabGTND
             // 
-            this.tabGTND.Controls.Add(this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN);
+            this.tabGTND.Controls.Add(this.ck_BIEN_HT__DEFAULT_MAU_TUHCM);
             this.tabGTND.Controls.Add(this.cbbTK_CCDC);
             this.tabGTND.Controls.Add(this.ifS2008_Label51);
             this.tabGTND.Controls.Add(this.ck_BIEN_HT__SUDUNG_PHONGBAN);
@@ -696,20 +696,20 @@ namespace BRISANEX
             this.tabGTND.UseVisualStyleBackColor = true;
             this.tabGTND.Click += new System.EventHandler(this.tabGTND_Click);
             // 
-            // ck_BIEN_HT__DEFAULT_MAU_MELREFEN
+            // ck_BIEN_HT__DEFAULT_MAU_TUHCM
             // 
-            this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN.AutoSize = true;
-            this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN.Checked = true;
-            this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN.HandledOnCheckChanged = false;
-            this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN.keyPressActive = true;
-            this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN.Location = new System.Drawing.Point(520, 377);
-            this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN.Name = "ck_BIEN_HT__DEFAULT_MAU_MELREFEN";
-            this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN.Size = new System.Drawing.Size(172, 17);
-            this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN.TabIndex = 37;
-            this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN.Text = "Sử dụng theo đặc thù MELREFEN";
-            this.ck_BIEN_HT__DEFAULT_MAU_MELREFEN.UseVisualStyleBackColor = true;
+            this.ck_BIEN_HT__DEFAULT_MAU_TUHCM.AutoSize = true;
+            this.ck_BIEN_HT__DEFAULT_MAU_TUHCM.Checked = true;
+            this.ck_BIEN_HT__DEFAULT_MAU_TUHCM.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.ck_BIEN_HT__DEFAULT_MAU_TUHCM.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ck_BIEN_HT__DEFAULT_MAU_TUHCM.HandledOnCheckChanged = false;
+            this.ck_BIEN_HT__DEFAULT_MAU_TUHCM.keyPressActive = true;
+            this.ck_BIEN_HT__DEFAULT_MAU_TUHCM.Location = new System.Drawing.Point(520, 377);
+            this.ck_BIEN_HT__DEFAULT_MAU_TUHCM.Name = "ck_BIEN_HT__DEFAULT_MAU_TUHCM";
+            this.ck_BIEN_HT__DEFAULT_MAU_TUHCM.Size = new System.Drawing.Size(172, 17);
+            this.ck_BIEN_HT__DEFAULT_MAU_TUHCM.TabIndex = 37;
+            this.ck_BIEN_HT__DEFAULT_MAU_TUHCM.Text = "Sử dụng theo đặc thù MELREFEN";
+            this.ck_BIEN_HT__DEFAULT_MAU_TUHCM.UseVisualStyleBackColor = true;
             // 
             // cbbTK_CCDC
             // 

@@ -152,14 +152,435 @@ namespace BRISANEX {
 
 		private IFS2008_Controls.IFS2008_TextBoxNumber txtBIEN_HT__TCTG;
 
-		// control xong
-		private string strPKColumnName;
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label44;
 
-		private string strSQLCommand;
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label45;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label46;
+
+		private IFS2008_Controls.IFS2008_Button btnSave;
+
+		private IFS2008_Controls.IFS2008_Button btnClose;
+
+		private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
+
+		private System.Windows.Forms.OpenFileDialog openFileDialog1;
+
+		private System.Windows.Forms.TabPage tabLCKhac;
+
+		private IFS2008_Controls.IFS2008_GroupBox gbUpdateHidden;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbb_BIEN_HT__KIEU_NHAP_CTU;
+
+		private IFS2008_Controls.IFS2008_CheckBox ck_BIEN_HT__SUDUNG_SO_HDON_BANGKE;
+
+		private IFS2008_Controls.IFS2008_cbbListview cbbDM_LHDV__MA_LHDV;
+
+		private IFS2008_Controls.IFS2008_TextBox txtVersion;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label19;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label11;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label10;
+
+		private IFS2008_Controls.IFS2008_CheckBox ck_BIENHT__IS_UPDATE_DB;
+
+		private IFS2008_Controls.IFS2008_CheckBox ck_BIEN_HT__SUDUNG_DONVI_THANHVIEN;
+
+		private IFS2008_Controls.IFS2008_CheckBox ck_BIENHT__SUDUNG_MAUCT_CONTE;
+
+		private IFS2008_Controls.IFS2008_TextBox ifS2008_TextBox27;
+
+		private IFS2008_Controls.IFS2008_CheckBox ifS2008_CheckBox5;
+
+		private IFS2008_Controls.IFS2008_TextBox ifS2008_TextBox26;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label42;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label43;
+
+		private IFS2008_Controls.IFS2008_GroupBox gbChucdanh;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label3;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label8;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__CHUCDANH_GD;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label20;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label5;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label2;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__KETOAN_TRUONG;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__TEN_GIAMDOC_TTDV;
+
+		private System.Windows.Forms.TabPage tabCTQL;
+
+		private System.Windows.Forms.TabPage tabTSCD;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbbDEFAULT_HAOMON;
+
+		private IFS2008_Controls.IFS2008_Label lblDEFAULT_HAOMON;
+
+		private IFS2008_Controls.IFS2008_GroupBox ifS2008_GroupBox1;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbb_BIEN_HT__DEFAULT_MONTH_HM;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label18;
+
+		private System.Windows.Forms.TabPage tabVTHH;
+
+		private IFS2008_Controls.IFS2008_GroupBox GB_APGIAPXTD;
+
+		private IFS2008_Controls.IFS2008_RadioButton rd_APGIAPXTD_False;
+
+		private IFS2008_Controls.IFS2008_RadioButton rd_APGIAPXTD_True;
+
+		private IFS2008_Controls.IFS2008_GroupBox GB_CachTinhgia;
+
+		private IFS2008_Controls.IFS2008_Panel pn_TinhTrungBinh;
+
+		private IFS2008_Controls.IFS2008_RadioButton rd_GiaChoTungkho;
+
+		private IFS2008_Controls.IFS2008_RadioButton rd_GiaChung;
+
+		private IFS2008_Controls.IFS2008_Panel pn_TinhTheoThang;
+
+		private IFS2008_Controls.IFS2008_RadioButton rd_tinhtheongay;
+
+		private IFS2008_Controls.IFS2008_RadioButton rd_Tinhtheothang;
+
+		private IFS2008_Controls.IFS2008_GroupBox ifS2008_GroupBox4;
+
+		private IFS2008_Controls.IFS2008_RadioButton rbnoGroup;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label33;
+
+		private IFS2008_Controls.IFS2008_RadioButton rbGroup;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label32;
+
+		private System.Windows.Forms.TabPage tabGTND;
+
+		private IFS2008_Controls.IFS2008_CheckBox ck_BIEN_HT__DEFAULT_MAU_TUHCM;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbbTK_CCDC;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label51;
+
+		private IFS2008_Controls.IFS2008_CheckBox ck_BIEN_HT__SUDUNG_PHONGBAN;
+
+		private IFS2008_Controls.IFS2008_CheckBox ckBIEN_HT__SUDUNG_CTMT;
+
+		private IFS2008_Controls.IFS2008_CheckBox ckBIEN_HT__SUDUNG_CLK;
+
+		private IFS2008_Controls.IFS2008_CheckBox ckBIEN_HT__SUDUNG_DINHKHOAN_DONGTHOI;
+
+		private System.Windows.Forms.MaskedTextBox txtBIEN_HT__DEFA_NAM_LUYKE;
+
+		private System.Windows.Forms.MaskedTextBox txtBIEN_HT__DEFA_NAM_HT;
+
+		private IFS2008_Controls.IFS2008_cbbListview cbbBIEN_HT__DEFA_NGUONVON;
+
+		private IFS2008_Controls.IFS2008_Button btnSearch1_DM_NVU;
+
+		private IFS2008_Controls.IFS2008_Button btnSearch2_DM_NVU;
+
+		private IFS2008_Controls.IFS2008_TextBox txtNVU2__TEN_NVU;
+
+		private IFS2008_Controls.IFS2008_TextBox txtNVU1__TEN_NVU;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_THUCCHI;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_TAMUNG;
+
+		private IFS2008_Controls.IFS2008_RadioButton rdBIEN_HT__SUDUNG_NNMIENBAC_FALSE;
+
+		private IFS2008_Controls.IFS2008_RadioButton rdBIEN_HT__SUDUNG_NNMIENBAC_TRUE;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__SUDUNG_NNMIENBAC;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DINHDANG_SOAM;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbbBIEN_HT__DINHDANG_SOAM;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label1;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbbBIEN_HT__DEFA_MADUAN;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbbBIEN_HT__DEFA_TKTHUE_GTGT_RA;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbbBIEN_HT__DEFA_TKTHUE_GTGT_VAO;
+
+		private IFS2008_Controls.IFS2008_CheckBox ckBIEN_HT__SUDUNG_MAUCT_MOI;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label9;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_THANG_HT;
+
+		private IFS2008_Controls.IFS2008_Label lbl_BIEN_HT__NUMBER_SEPARATOR;
+
+		private IFS2008_Controls.IFS2008_CheckBox ckBIEN_HT__SUDUNG_DUYET_CTU;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label4;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbb_BIEN_HT__NUMBER_SEPARATOR;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_MACHUONG;
+
+		private IFS2008_Controls.IFS2008_GroupBox ifS2008_GroupBox3;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_TP_TIEN_VND;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_TP_TIEN_NTE;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_TP_DGVND;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_TP_DGNTE;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_TP_SOLUONG;
+
+		private IFS2008_Controls.IFS2008_GroupBox ifS2008_GroupBox2;
+
+		private IFS2008_Controls.IFS2008_CheckBox ckBIEN_HT__DEFA_PH_TSCD;
+
+		private IFS2008_Controls.IFS2008_CheckBox ckBIEN_HT__DEFA_PH_LUONG;
+
+		private IFS2008_Controls.IFS2008_CheckBox ckBIEN_HT__DEFA_PH_VTHH;
+
+		private IFS2008_Controls.IFS2008_CheckBox ckBIEN_HT__DEFA_PH_KTCB;
+
+		private IFS2008_Controls.IFS2008_TextBox txtBIEN_HT__DEFA_TK_PHATSINH_NTHT;
+
+		private IFS2008_Controls.IFS2008_TextBox txtBIEN_HT__DEFA_MACHUONG;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_TK_PHATSINH_NTHT;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_NAM_LUYKE;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_MADUAN;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_NGUONVON;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_TKTHUE_GTGT_RA;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_TKTHUE_GTGT_VAO;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_THUE_GTGT;
+
+		private IFS2008_Controls.IFS2008_Label lblBIEN_HT__DEFA_HINHTHUC_SOKT;
+
+		private IFS2008_Controls.IFS2008_Label lblDM_TTE;
+
+		private IFS2008_Controls.IFS2008_Label lblDM_LHDV;
+
+		private System.Windows.Forms.TabPage tabTTChung;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__MA_DIABAN_HC;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbbDM_HLDV__TEN_LHDV;
+
+		private IFS2008_Controls.IFS2008_TextBox txtDONVI__MASO_DV_SDNS;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__MASO_DV_SDNS;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__TK_NGANSACH_KB;
+
+		private IFS2008_Controls.IFS2008_Label lblDM_HLDV__TEN_LHDV;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__TEN_KHOBAC;
+
+		private IFS2008_Controls.IFS2008_ButtonText btnFolder;
+
+		private System.Windows.Forms.ContextMenuStrip ClearImage;
+
+		private System.Windows.Forms.ToolStripMenuItem ClearImage_;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__MASOTHUE_VAT;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__FAX;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label12;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__LOGO_PATH;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__THUMUC;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__MA_DONVI;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__EMAIL;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label7;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label6;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__TEN_DONVI_CQ;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__DIACHI;
+
+		private IFS2008_Controls.IFS2008_Label lblDONVI__TEN_DONVI;
+
+		private IFS2008_Controls.IFS2008_TabControl tcQLBHT;
+
+		private System.Windows.Forms.TabPage tabTienich;
+
+		private IFS2008_Controls.IFS2008_CheckBox ck_BIEN_HT__SUDUNG_LOG;
+
+		private IFS2008_Controls.IFS2008_GroupBox GB_BACKUP;
+
+		private IFS2008_Controls.IFS2008_Panel pn_PathFileBackup;
+
+		private IFS2008_Controls.IFS2008_ButtonText btnFolderFileBackup;
+
+		private IFS2008_Controls.IFS2008_CheckBox ck_BIEN_HT__AUTO_BACKUP_SAVEFILE_ONSERVER;
+
+		private IFS2008_Controls.IFS2008_TextBox txtPathFileBackup;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label17;
+
+		private IFS2008_Controls.IFS2008_Panel pn_NguoiSuDungBackUp;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbb__AUTO_BACKUP_USER;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label16;
+
+		private IFS2008_Controls.IFS2008_Panel pn_BackUp_theoNgay;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbb__AUTO_BACKUP_TIME;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label14;
+
+		private IFS2008_Controls.IFS2008_Panel pn_BackUptheoTuan;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbb__AUTO_BACKUP_DATE;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label15;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label13;
+
+		private IFS2008_Controls.IFS2008_ComboBox cbb__AUTO_BACKUP_TYPE;
+
+		private System.Windows.Forms.TabPage tabLUONG;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label50;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label49;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label48;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label47;
+
+		private IFS2008_Controls.IFS2008_GroupBox ifS2008_GroupBox5;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label41;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label40;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label39;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label38;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label37;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label36;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label35;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label34;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label31;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label30;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label29;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label28;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label27;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label26;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label25;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label24;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label23;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label22;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label21;
+
+		private System.Windows.Forms.ImageList imageListTreeView;
+
+		private IFS2008_Controls.IFS2008_ListView lviewHT;
+
+		private IFS2008_Controls.IFS2008_CheckBox ifS2008_CheckBox1;
+
+		private IFS2008_Controls.IFS2008_CheckBox ifS2008_CheckBox2;
+
+		private IFS2008_Controls.IFS2008_CheckBox ifS2008_CheckBox3;
+
+		private IFS2008_Controls.IFS2008_CheckBox ifS2008_CheckBox4;
+
+		private System.Windows.Forms.FolderBrowserDialog folderDialogbackup;
+
+		private IFS2008_Controls.IFS2008_Label ifS2008_Label52;
+
+		// control xong
+		private System.ComponentModel.IContainer components = null;
+
+		// the unit table of the system database and its key
+		private string strTableName = "DONVI";
+
+		private string strPKColumnName = "MA_DONVI";
+
+		private string strSQLCommand = "SELECT * FROM \"DONVI\"";
 
 		private string CheckbanQuyenMaDV;
 
 		private string strDM_LHDV__MA_LHDV;
+
+		private bool formLoaded = false;
+
+		private bool isBanquyen = false;
+
+		private bool allowUpdateMASO_DV_SDNS;
+
+		private string FileName = "";
+
+		private string FileParth = "";
+
+		private string NUMBER_SEPARATOR = "";
+
+		private string NGUONVON = "";
+
+		private System.Collections.Hashtable hTable;
+
+		private Npgsql.NpgsqlTransaction transaction;
+
+		private System.Collections.ArrayList arItemTreeView = new System.Collections.ArrayList();
+
+		private System.Collections.Generic.Dictionary<string, bool> dictTabLoaded = new System.Collections.Generic.Dictionary<string, bool>();
+
+		// day key -> day name shown in cbb__AUTO_BACKUP_DATE; AUTO_BACKUP_TIME is stored as "key@time"
+		private System.Collections.Hashtable dictNgay_Tuan = new System.Collections.Hashtable();
+
+		private System.Windows.Forms.TreeView tviewMa = new System.Windows.Forms.TreeView();
+
+		private System.Collections.Generic.List<IFS2008_Controls.IFS2008_TextBox> lstTxtMa = new System.Collections.Generic.List<IFS2008_Controls.IFS2008_TextBox>();
+
+		private System.Collections.Generic.List<IFS2008_Controls.IFS2008_Button> lstBtnSearch = new System.Collections.Generic.List<IFS2008_Controls.IFS2008_Button>();
+
+		private int indexCurBtnSearch = 0;
+
+		// the database server's address, as configured for the connection
+		private string getIP_DB {
+			get { return frmMain.m_arrstrCon[0]; }
+		}
 
 		/// <summary>
 		/// Loads the data for one tab, where i is the tab index. Tab 3 and any index above 5 load

@@ -14,6 +14,23 @@ namespace BRISANEX
 {
 	public partial class frmQL_BIENHT : frmParent
 	{
+		public frmQL_BIENHT()
+		{
+			InitializeComponent();
+			// Weekly backup days (Monday "Thứ 2" ... Sunday "Chủ nhật") and whole hours for the
+			// backup time combos; AUTO_BACKUP_TIME stores "dayKey@time".
+			for (int i = 0; i < 7; i++)
+			{
+				string day = ((DayOfWeek)((i + 1) % 7)).ToString();
+				dictNgay_Tuan.Add(day, i < 6 ? "Thứ " + (i + 2) : "Chủ nhật");
+				cbb__AUTO_BACKUP_DATE.Items.Add(dictNgay_Tuan[day]);
+			}
+			for (int h = 0; h < 24; h++)
+			{
+				cbb__AUTO_BACKUP_TIME.Items.Add(h.ToString("00") + ":00");
+			}
+		}
+
 		/// <summary>
 		/// The numeric box value is copied into the paired text box, which holds the rounding
 		/// value.
@@ -36,6 +53,11 @@ namespace BRISANEX
 		private void nudBIEN_HT__DEFA_TP_TIEN_VND_ValueChanged(object sender, EventArgs e)
 		{
 			txtBIEN_HT__DEFA_TP_TIEN_VND.Text = (nudBIEN_HT__DEFA_TP_TIEN_VND.Value).ToString();
+		}
+
+		private void nudBIEN_HT__DEFA_TP_SOLUONG_ValueChanged(object sender, EventArgs e)
+		{
+			txtBIEN_HT__DEFA_TP_SOLUONG.Text = (nudBIEN_HT__DEFA_TP_SOLUONG.Value).ToString();
 		}
 
 		
@@ -484,6 +506,22 @@ namespace BRISANEX
 		private void cbbBIEN_HT__DEFA_PPTINHGV_VTHH_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			loadGB_CachTinhgia(cbbBIEN_HT__DEFA_PPTINHGV_VTHH.SelectedIndex);
+		}
+
+		/// <summary>
+		/// One costing method for the whole group (rbGroup) uses the goods/product choice beside
+		/// it, and only then is the goods section saved; per-item costing (rbnoGroup) leaves it off.
+		/// </summary>
+		private void rbGroup_CheckedChanged(object sender, EventArgs e)
+		{
+			cbbBIEN_HT__DEFA_HHOA_SP.Enabled = rbGroup.Checked;
+			ifS2008_Label33.Enabled = rbGroup.Checked;
+		}
+
+		private void rbnoGroup_CheckedChanged(object sender, EventArgs e)
+		{
+			cbbBIEN_HT__DEFA_HHOA_SP.Enabled = !rbnoGroup.Checked;
+			ifS2008_Label33.Enabled = !rbnoGroup.Checked;
 		}
 
 		protected override bool ProcessDialogKey(Keys keyData)

@@ -1,0 +1,11 @@
+#!/bin/bash
+# Starts the program as a user would: the database server (db/setup.sh), the build, then the
+# program under Mono, inside Xvfb when there is no display.
+set -e
+cd "$(dirname "$0")"
+db/setup.sh
+dotnet build src/IMAS2009.csproj
+cd build/bin/IMAS2009/Debug
+export MONO_IOMAP=all
+if [ -z "$DISPLAY" ]; then exec xvfb-run -a -s "-screen 0 1280x1024x24" mono IMAS2009.exe; fi
+exec mono IMAS2009.exe
