@@ -34,7 +34,7 @@ namespace BRISANEX
         public static bool isExit = false;
         
         // Đường dẫn chứa icon
-        public static string pathIcon = Application.StartupPath + @"\Icons\";
+        public static string pathIcon = Path.Combine(Application.StartupPath, "Icons") + Path.DirectorySeparatorChar;
 
         // Đường dẫn chứa file XML
         public static string m_strXMLPath = Application.StartupPath + @"\XML\";
@@ -580,14 +580,14 @@ namespace BRISANEX
                         {
                             // Every child window entry gets the plain icon first. Then the active
                             // child's entry, found by form Name, gets the check mark.
-                            item.Image = Image.FromFile(pathIcon + "\\mdiChild.ico");
+                            item.Image = Image.FromFile(pathIcon + "mdiChild.ico");
                         }
                     }
 
                     if (windowItem.DropDownItems.ContainsKey(this.ActiveMdiChild.Name))
                     {
                         ToolStripMenuItem activeChildMenu = (ToolStripMenuItem)windowItem.DropDownItems[this.ActiveMdiChild.Name];
-                        activeChildMenu.Image = Image.FromFile(pathIcon + "\\checked.ico");
+                        activeChildMenu.Image = Image.FromFile(pathIcon + "checked.ico");
                     }
                 }
             }
