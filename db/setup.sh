@@ -121,7 +121,7 @@ reg_set() {
     } > "$dir/values.xml"
 }
 reg_set 'SOFTWARE\IMAS2009' "Parth=$BASE"
-# Other HKLM settings the code reads go here, e.g. the archiver's folder for frmGetFolderDataRoot:
-# reg_set 'SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\WinRAR.exe' "Path=<folder>"
+# The archiver's folder for frmGetFolderDataRoot: the stand-in in stubs/WinRAR.
+reg_set 'SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\WinRAR.exe' "Path=$(dirname "$DIR")/stubs/WinRAR"
 
 echo "PostgreSQL 15 on 127.0.0.1:$PORT, data $DATA, role sa; databases $SYS_DB, $UNIT_DB"

@@ -36,6 +36,8 @@ CREATE TABLE IF NOT EXISTS "DONVI" (
     "TK_NGANSACH_KB"   text,
     "TEN_KHOBAC"       text,
     "MA_DIABAN_HC"     text,
+    "MA_CTMT"          text,
+    "TEN_CTMT"         text,
     "TEN_GIAMDOC_TTDV" text,
     "KETOAN_TRUONG"    text,
     "CHUCDANH_GD"      text,

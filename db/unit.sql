@@ -786,7 +786,7 @@ INSERT INTO "MENUS" ("MA_MENU", "MODULE_PATH", "TEN_MENU", "TEN_MENU_EN", "PAREN
     ('WINDOW', 'WINDOW', 'Cửa sổ', 'Window', '', 0, 7, 'HT', ''),
     ('TROGIUP', 'TROGIUP', 'Trợ giúp', 'Help', '', 0, 8, 'HT', ''),
 
-    ('frmLogin', 'frmLogin', 'Đăng nhập', 'Log in', 'HETHONG', 1, 1, 'HT', 'nguoixanh.gif'),
+    ('LOGIN', 'frmLogin', 'Đăng nhập', 'Log in', 'HETHONG', 1, 1, 'HT', 'nguoixanh.gif'),
     ('LOGOUT', 'LOGOUT', 'Đăng xuất', 'Log out', 'HETHONG', 1, 2, 'HT', ''),
     ('HETHONG_1', '', '-', '-', 'HETHONG', 1, 3, 'HT', ''),
     ('frmChangePass', 'frmChangePass', 'Đổi mật khẩu', 'Change password', 'HETHONG', 1, 4, 'HT', ''),

@@ -37,7 +37,7 @@ namespace BRISANEX
             ((System.Windows.Forms.PictureBox)this.pbDONVI__LOGO_PATH).SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             ((System.Windows.Forms.PictureBox)this.pbDONVI__LOGO_PATH).TabIndex = 4;
             ((System.Windows.Forms.PictureBox)this.pbDONVI__LOGO_PATH).TabStop = false;
-            ((System.Windows.Forms.Control)this.pbDONVI__LOGO_PATH).Visible = false;
+            ((System.Windows.Forms.Control)this.pbDONVI__LOGO_PATH).Visible = true;
             ((System.Windows.Forms.Control)this.pbDONVI__LOGO_PATH).DoubleClick += new System.EventHandler(this.pbDONVI__LOGO_PATH_DoubleClick);
             this.ClearImage.Items.AddRange(new System.Windows.Forms.ToolStripItem[1]
             {
@@ -321,7 +321,7 @@ namespace BRISANEX
             ((System.Windows.Forms.Control)this.lblDONVI__LOGO_PATH).Size = new System.Drawing.Size(31, 13);
             ((System.Windows.Forms.Control)this.lblDONVI__LOGO_PATH).TabIndex = 1;
             ((System.Windows.Forms.Control)this.lblDONVI__LOGO_PATH).Text = "Logo";
-            ((System.Windows.Forms.Control)this.lblDONVI__LOGO_PATH).Visible = false;
+            ((System.Windows.Forms.Control)this.lblDONVI__LOGO_PATH).Visible = true;
             this.lblDONVI__THUMUC.app1 = (string)null;
             ((System.Windows.Forms.Control)this.lblDONVI__THUMUC).AutoSize = true;
             this.lblDONVI__THUMUC.currHeight = 0;

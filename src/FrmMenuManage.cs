@@ -422,7 +422,7 @@ namespace BRISANEX
                         // Sets up the rebuild of the parent and path lists from fresh data, since
                         // the deleted codes must no longer be offered.
                         TreeNode delNode = tviewMenu.Nodes.Find(tviewMenu.SelectedNode.Name, true)[0];
-                        tviewMenu.Nodes.Remove(delNode);
+                        delNode.Remove();
                         dtable = m_getData.GetDataTableBySql("select * from \"MENUS\" order by \"SO_TT\"").Copy();
                         loadCbbModulePath(dtable, "");
                         loadCbbParentModule(dtable, "");
@@ -445,9 +445,8 @@ namespace BRISANEX
                 openFileDlg.Filter = "ICO files (*.ico)|*.ico|BMP files (*.bmp)|*.bmp|GIF files (*.gif)|*.gif|JPG files (*.jpg)|*.jpg|All files (*.*)|*.*";
                 if (openFileDlg.ShowDialog() == DialogResult.OK)
                 {
-                    // Keeps only the file name after the last backslash. Example: "C:\icons\a.ico"
-                    // gives "a.ico".
-                    m_strNewImage = openFileDlg.FileName.Substring(openFileDlg.FileName.LastIndexOf('\\') + 1, openFileDlg.FileName.Length - openFileDlg.FileName.LastIndexOf('\\') - 1);
+                    // Keeps only the file name. Example: "C:\icons\a.ico" gives "a.ico".
+                    m_strNewImage = Path.GetFileName(openFileDlg.FileName);
 
                     Image img = Image.FromFile(openFileDlg.FileName);
                     // The image is stretched only when it is larger than the box in both width and
@@ -457,7 +456,8 @@ namespace BRISANEX
                     else
                         picboxIcon.SizeMode = PictureBoxSizeMode.CenterImage;
 
-                    this.txtIcon.Text = openFileDlg.FileName;
+                    // Written with backslashes, which mark a browsed path on save.
+                    this.txtIcon.Text = openFileDlg.FileName.Replace(Path.DirectorySeparatorChar, '\\');
                     this.picboxIcon.Image = img;
                 }
                 openFileDlg.Dispose();

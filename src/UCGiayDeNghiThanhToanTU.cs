@@ -119,7 +119,7 @@ namespace BRISANEX
                     Common.GetDonViMaSo(ref maso,ref ten);
                     txtTEN_DONVI.Text = ten;
                     txtMASO_DV_SDNS.Text = maso;
-                    txtMA_DIABAN_HC.Text = tbHeThong.Rows[0]["MA_DB"].ToString();
+                    txtMA_DIABAN_HC.Text = tbHeThong.Rows[0]["MA_DIABAN_HC"].ToString();
                     txtMA_CTMT.Text = tbHeThong.Rows[0]["MA_CTMT"].ToString();
                     txtSO_TAIKHOAN.Text = tbHeThong.Rows[0]["TK_NGANSACH_KB"].ToString();
                     txtTEN_CTMT.Text = tbHeThong.Rows[0]["TEN_CTMT"].ToString();

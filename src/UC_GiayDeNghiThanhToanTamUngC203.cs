@@ -437,6 +437,7 @@ namespace BRISANEX
 
             // tbNO must be set before the control loads.
             txtMACAPNS.Text = frmBX.GetTKchiNS(tbNO, "CHUONG_NO");
+            dtNGAYCANCUTAMUNG.Date_DatabaseType = dtNgayCCSDTU;
 
             txtMACTMT_BK.FormName = txtMA_CTMT.FormName = "frmDM_CTMT";
             txtMACTMT_BK.keyNameOpenForm = txtMA_CTMT.keyNameOpenForm = "F9";

@@ -169,6 +169,7 @@ namespace BRISANEX
 
 			this.txtTongTien.Text=this.TONGTIENCHU;
 			this.txtMACAPNS.Text=frmBX.GetTKchiNS(tbNO,"CHUONG_NO");
+			this.dtNGAYCANCUTAMUNG.Date_DatabaseType=dtNgayCCSDTU;
 			this.txtKEHOACHNAM.Text=IFS2008_Controls.frmParent.m_strNamBC;
 
 			this.txtMA_TCNKP.CheckOnkeyTabSender+=new CheckOnkeyTabSender(this.txtMA_CTMT_CheckOnkeyTabSender);

@@ -749,10 +749,10 @@ namespace BRISANEX
 			this.weltaDor2008_GroupBox4.SuspendLayout();
 			this.weltaDor2008_GroupBox5.SuspendLayout();
 			base.SuspendLayout();
-			this.tapmain.Controls.Add(this.tabPage2);
 			this.tapmain.Controls.Add(this.tabPage3);
-			this.tapmain.Controls.Add(this.tabPage4);
+			this.tapmain.Controls.Add(this.tabPage2);
 			this.tapmain.Controls.Add(this.tabPage5);
+			this.tapmain.Controls.Add(this.tabPage4);
 			this.tapmain.Controls.Add(this.tabPageGiayDeNghiThanhToanTUC206);
 			this.tapmain.Location = new Point(0, -20);
 			this.tapmain.Name = "tapmain";

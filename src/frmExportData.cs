@@ -110,9 +110,11 @@ namespace BRISANEX
                 CGetData _data = new CGetData(frmMain.m_strConDBSYS);
                 string Sql = "select \"MA_DONVI\", \"TEN_DONVI\" from \"DONVI\"";
                 DataTable dt = _data.GetDataTableBySql(Sql);
-                cbbDONVI__TEN_DONVI.DataSource = dt;
+                // The members are set before the source, so the unit selected by binding already
+                // gives its code to loadDatabase.
                 cbbDONVI__TEN_DONVI.ValueMember = "MA_DONVI";
                 cbbDONVI__TEN_DONVI.DisplayMember = "TEN_DONVI";
+                cbbDONVI__TEN_DONVI.DataSource = dt;
                 if (this.cbbDONVI__TEN_DONVI.Items.Count > 0)
                 {
                     this.cbbDONVI__TEN_DONVI.SelectedIndex = 0;
@@ -319,7 +321,7 @@ namespace BRISANEX
             sb.Append(Environment.NewLine);
             sb.Append(");");
 
-            string strTrigger = "select trigger_name, event_manipulation, event_object_table, action_statement, action_orientation, condition_timing from INFORMATION_SCHEMA.triggers where event_object_table = '"+tableName.Replace("'", "''")+"'";
+            string strTrigger = "select trigger_name, event_manipulation, event_object_table, action_statement, action_orientation, action_timing from INFORMATION_SCHEMA.triggers where event_object_table = '"+tableName.Replace("'", "''")+"'";
             DataTable dtTrigger = _data.GetDataTableBySql(strTrigger);
             // One CREATE TRIGGER is written for each row returned, after the closing ");" of the
             // table.
@@ -328,7 +330,7 @@ namespace BRISANEX
                 sb.Append(Environment.NewLine);
                 sb.Append("CREATE TRIGGER "+dr["trigger_name"].ToString());
                 sb.Append(Environment.NewLine);
-                sb.Append(dr["condition_timing"].ToString() + " " + dr["event_manipulation"].ToString());
+                sb.Append(dr["action_timing"].ToString() + " " + dr["event_manipulation"].ToString());
                 sb.Append(Environment.NewLine);
                 sb.Append("ON \"{table_name}\"");
                 sb.Append(Environment.NewLine);

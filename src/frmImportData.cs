@@ -32,6 +32,8 @@ namespace BRISANEX
         {
             if (txtPath.Text.Trim().Length <= 0)
                 return;
+            // The file is the one in txtPath, whether typed or picked with the browse button.
+            openFileDialog1.FileName = txtPath.Text.Trim();
             frmMain.m_arrstrCon[1] = cbbDM_DB__TEN_DB.SelectedText;
             _strCon = CSupportMethod.createConnectionString(frmMain.m_arrstrCon);
             try
@@ -108,7 +110,7 @@ namespace BRISANEX
                     return;
                 }
 
-            if (!IsExist(cboTable.Text))
+            if (!IsExist(tableName))
             {
                 XmlNode scriptNode = xmlDoc.DocumentElement.SelectSingleNode("Script");
                 if (scriptNode != null)
@@ -189,9 +191,11 @@ namespace BRISANEX
                 CGetData DataAccess = new CGetData(frmMain.m_strConDBSYS);
                 DataTable dt = new DataTable();
                 dt = DataAccess.GetDataTableBySql("select \"MA_DONVI\", \"TEN_DONVI\" from \"DONVI\"");
-                cbbDONVI__TEN_DONVI.DataSource = dt;
+                // The members are set before the source, so the unit selected by binding already
+                // gives its code to loadDatabase.
                 cbbDONVI__TEN_DONVI.ValueMember = "MA_DONVI";
                 cbbDONVI__TEN_DONVI.DisplayMember = "TEN_DONVI";
+                cbbDONVI__TEN_DONVI.DataSource = dt;
                 if (cbbDONVI__TEN_DONVI.Items.Count > 0)
                 {
                     cbbDONVI__TEN_DONVI.SelectedIndex = 0;

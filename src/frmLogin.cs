@@ -1773,7 +1773,15 @@ namespace BRISANEX
 			if(result)
 			{
 				alert.showDialog("Sao lưu dữ liệu thành công, đường dẫn file : \"" + strfile + "\". Thư mục chứa file sẽ được mở ra.", alertStyle.success);
-				System.Diagnostics.Process.Start(frmMain.m_strBackupPath);
+				try
+				{
+					System.Diagnostics.Process.Start(frmMain.m_strBackupPath);
+				}
+				catch (Exception ex)
+				{
+					// No file manager opens folders here (Linux without a desktop).
+					IFS.ExceptionHandler.ProcessNotShowMessage(ex);
+				}
 			}
 			else
 			{

@@ -1515,6 +1515,9 @@ namespace BRISANEX
 
                 // Once the menu is built, the LOGIN entry, found at any depth, is disabled.
                 ToolStripItem[] item1 = this.mainMenu.Items.Find("LOGIN", true);
+                // Mono's Find does not search the drop-downs, so the roots' items are searched too.
+                foreach (ToolStripItem root in this.mainMenu.Items)
+                    if (item1.Length == 0 && root is ToolStripMenuItem) item1 = ((ToolStripMenuItem)root).DropDownItems.Find("LOGIN", true);
                 if (item1.Length > 0)
                 {
                     item1[0].Enabled = false;
@@ -2214,6 +2217,8 @@ namespace BRISANEX
         private void SetPermissionBackupFolder()
         {
             string strFolder = m_getdata.GetDataAsString("select \"GIA_TRI\" from \"BIEN_HT\" where \"TEN_BIEN\"='AUTO_BACKUP_FOLDER'");
+            // Mono has no access control lists on Linux: the folder keeps its own permissions.
+            if (Environment.OSVersion.Platform == PlatformID.Unix) return;
             if (Directory.Exists(strFolder))
             {
                 DirectoryInfo info = new DirectoryInfo(strFolder);
@@ -2456,8 +2461,9 @@ namespace BRISANEX
             for (int i = 0; i < lstChild.Length; i++)
             {
                 // Only forms other than the vertical menu and login are moved, and only once xmain
-                // exceeds 10. Each is placed 10 pixels to the right of xmain.
-                if (lstChild[i].Name != "frmVerticalMenu" && lstChild[i].Name != "frmLogin" && frmMain.xmain > 10)
+                // exceeds 10. Each is placed 10 pixels to the right of xmain. Plain forms (frmConfig,
+                // frmDangKy, frmPrivateCommand ...) have no ShowLocation and stay where they are.
+                if (lstChild[i].Name != "frmVerticalMenu" && lstChild[i].Name != "frmLogin" && frmMain.xmain > 10 && lstChild[i] is frmParent)
                 {
                     ((frmParent)lstChild[i]).ShowLocation(new Point(frmMain.xmain + 10, lstChild[i].Location.Y));
                 }
@@ -2808,8 +2814,10 @@ namespace BRISANEX
         private void trayExitApp_Click(object sender, EventArgs e)
         {
             // Application.Exit still raises FormClosing on open forms, so the exit question and
-            // the backup prompt still run.
+            // the backup prompt still run. The tray icon goes first: left to its finalizer, it
+            // would touch the display after the message loop is gone.
             this.trayContextMenu.Dispose();
+            this.notifyIcon.Dispose();
             Application.Exit();
         }
 

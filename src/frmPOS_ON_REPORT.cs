@@ -39,6 +39,8 @@ namespace BRISANEX
             dtDM_Baocao.TableName = "dmBaocao";
             loadTViewMain();
             setEditState(false);
+            // The group is the one being edited in the open permission-group window (frmGroupPos).
+            foreach (frmGroupPos fgpos in MdiParent.MdiChildren.OfType<frmGroupPos>()) { maNhomQuyen = fgpos.curGPosId; tenNhomQuyen = fgpos.curGPosName; }
             // Removes the icons the designer gave tviewChild, leaving only checkboxes.
             tviewChild.ImageList = null;
             loadDsBaocao();

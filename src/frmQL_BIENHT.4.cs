@@ -112,7 +112,8 @@ namespace BRISANEX
             }
             else
             {
-                hTable.Add("LOGO_PATH", NpgsqlTypes.NpgsqlDbType.Bytea);
+                // No new file: the logo shown (loaded from the unit row) stays, a cleared one is written as null.
+                hTable.Add("LOGO_PATH", pbDONVI__LOGO_PATH.Image == null ? (object)NpgsqlTypes.NpgsqlDbType.Bytea : ImageToByteArray(pbDONVI__LOGO_PATH.Image));
 
             }
             

@@ -416,6 +416,7 @@ namespace BRISANEX
             gbUpdateHidden.Size = new System.Drawing.Size(752, 261);
             gbUpdateHidden.TabIndex = 11;
             gbUpdateHidden.TabStop = false;
+            gbUpdateHidden.Enabled = false;
             gbUpdateHidden.Visible = false;
             // 
             // cbb_BIEN_HT__KIEU_NHAP_CTU

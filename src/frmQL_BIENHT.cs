@@ -29,6 +29,10 @@ namespace BRISANEX
 			{
 				cbb__AUTO_BACKUP_TIME.Items.Add(h.ToString("00") + ":00");
 			}
+			// KIEU_NHAP_CTU: "0" enters vouchers in frmCNCT_KT, "1" in frmCNCT_KT_NN (the save moves the rights there).
+			cbb_BIEN_HT__KIEU_NHAP_CTU.ValueMember = "Key";
+			cbb_BIEN_HT__KIEU_NHAP_CTU.DisplayMember = "Value";
+			cbb_BIEN_HT__KIEU_NHAP_CTU.DataSource = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("0", "frmCNCT_KT"), new KeyValuePair<string, string>("1", "frmCNCT_KT_NN") };
 		}
 
 		/// <summary>

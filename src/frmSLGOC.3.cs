@@ -552,11 +552,11 @@ namespace BRISANEX
             {
                 if (txtNVU__TEN_NVU.Text.Contains("KB1"))
                 {
-                    strwhere += "and (\"MA_NVU\" ~ '" + CSupportMethod.convertStSearchV2(txtNVU__TEN_NVU.Text.Trim().Replace("'", "''")) + "' or \"MA_NVU\" = '' )";
+                    strwhere += " and (\"MA_NVU\" ~ '" + CSupportMethod.convertStSearchV2(txtNVU__TEN_NVU.Text.Trim().Replace("'", "''")) + "' or \"MA_NVU\" = '' )";
                 }
                 else
                 {
-                    strwhere += "and \"MA_NVU\" ~ '" + CSupportMethod.convertStSearchV2(txtNVU__TEN_NVU.Text.Trim().Replace("'", "''")) + "'";
+                    strwhere += " and \"MA_NVU\" ~ '" + CSupportMethod.convertStSearchV2(txtNVU__TEN_NVU.Text.Trim().Replace("'", "''")) + "'";
                 }
             }
             else
@@ -591,8 +591,8 @@ namespace BRISANEX
             {
                 chuong = "MA_CHUONG";
                 nguonvon = "MA_NVON";
-                loaikhoan = "MA_LOAIKHOAN";
-                kmcp = "MA_KMCP";
+                loaikhoan = "SODU_DKY\".\"MA_LOAIKHOAN";
+                kmcp = "SODU_DKY\".\"MA_KMCP";
                 duan = "MA_DUAN";
             }
 

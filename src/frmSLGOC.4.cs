@@ -59,9 +59,16 @@ namespace BRISANEX
                 }
             }
             string tenCot = "\"TK_CO\"";
+            string nguonvon = "\"NVON_CO\"", chuong = "\"CHUONG_CO\"", loaikhoan = "\"LOAIKHOAN_CO\"", duan = "\"DUAN_CO\"", kmcp = "\"KMCP_CO\"";
             if (!rd_SLGOC.Checked)
             {
                 tenCot = "\"MA_TK\"";
+                // SODU_DKY names its keys MA_*; MA_LOAIKHOAN and MA_KMCP are also columns of the joined catalogues.
+                nguonvon = "\"MA_NVON\"";
+                chuong = "\"MA_CHUONG\"";
+                loaikhoan = "\"SODU_DKY\".\"MA_LOAIKHOAN\"";
+                duan = "\"MA_DUAN\"";
+                kmcp = "\"SODU_DKY\".\"MA_KMCP\"";
             }
             if (txtDM_TK__MA_TK.Text.Trim().Length > 0)
             {
@@ -73,28 +80,28 @@ namespace BRISANEX
             }
             if (txtDM_NVON__MA_NVON.Text.Trim().Length > 0)
             {
-                strwhere += " and \"NVON_CO\" ~ '" + regexFilter(txtDM_NVON__MA_NVON.Text.Trim()) + "'";
+                strwhere += " and " + nguonvon + " ~ '" + regexFilter(txtDM_NVON__MA_NVON.Text.Trim()) + "'";
             }
             if (txtDM_CHUONG__MA_CHUONG.Text.Trim().Length > 0)
             {
-                strwhere += " and \"CHUONG_CO\" ~ '" + regexFilter(txtDM_CHUONG__MA_CHUONG.Text.Trim()) + "'";
+                strwhere += " and " + chuong + " ~ '" + regexFilter(txtDM_CHUONG__MA_CHUONG.Text.Trim()) + "'";
             }
             if (txtDM_LOAIKHOAN__MA_LOAIKHOAN.Text.Trim().Length > 0)
             {
-                strwhere = strwhere + " and  \"LOAIKHOAN_CO\" in (" + strwhereLK() + ")";
+                strwhere = strwhere + " and  " + loaikhoan + " in (" + strwhereLK() + ")";
             }
             if (txtDM_DUAN__MA_DUAN.Text.Trim().Length > 0)
             {
-                strwhere += " and \"DUAN_CO\" ~ '" + regexFilter(txtDM_DUAN__MA_DUAN.Text.Trim()) + "'";
+                strwhere += " and " + duan + " ~ '" + regexFilter(txtDM_DUAN__MA_DUAN.Text.Trim()) + "'";
             }
             if (txtDM_KMCP__MA_KMCP.Text.Trim().Length > 0)
             {
-                strwhere += " and  (\"KMCP_CO\" ~ '" + regexFilter(txtDM_KMCP__MA_KMCP.Text.Trim()) + "'";
-                strwhere += " or \"KMCP_CO\" in (select \"MA_KMCP\" from \"DM_KMCP\" where \"SPLITS\" = false and \"PARENT\"  ~ '" + regexFilter(txtDM_KMCP__MA_KMCP.Text.Trim()) + "') ";
+                strwhere += " and  (" + kmcp + " ~ '" + regexFilter(txtDM_KMCP__MA_KMCP.Text.Trim()) + "'";
+                strwhere += " or " + kmcp + " in (select \"MA_KMCP\" from \"DM_KMCP\" where \"SPLITS\" = false and \"PARENT\"  ~ '" + regexFilter(txtDM_KMCP__MA_KMCP.Text.Trim()) + "') ";
 
-                strwhere += " or \"KMCP_CO\" in (select \"MA_KMCP\" from \"DM_KMCP\" where \"SPLITS\" = false and \"TMUC_KHAC\" = true and \"TMUC_KHACCHUNG\" =true )";
+                strwhere += " or " + kmcp + " in (select \"MA_KMCP\" from \"DM_KMCP\" where \"SPLITS\" = false and \"TMUC_KHAC\" = true and \"TMUC_KHACCHUNG\" =true )";
                 //tiểu mục cùng cấp
-                strwhere += " or \"KMCP_CO\" in   (select \"MA_KMCP\"  from \"DM_KMCP\" where \"PARENT\" in ";
+                strwhere += " or " + kmcp + " in   (select \"MA_KMCP\"  from \"DM_KMCP\" where \"PARENT\" in ";
                 strwhere += "  (select \"PARENT\" from \"DM_KMCP\" where \"SPLITS\" = false and \"MA_KMCP\"  ~ '"
                         + regexFilter(txtDM_KMCP__MA_KMCP.Text.Trim()) + "')";
                 strwhere += " and  \"TMUC_KHAC\" = true and \"TMUC_KHACCHUNG\" =true) ";

@@ -429,7 +429,7 @@ namespace BRISANEX
                         Application.StartupPath + "\\Rpt\\BANGKE\\GIAYDENGHITHANHTOAN2.rpt";
 
                     GiayDeNghiThanhToan obj = new GiayDeNghiThanhToan();
-                    obj.SO = soBK;
+                    obj.SO = getSoBKFromDgr().ToString();
 
                     frm = new frmBoXungSoLieuGoc();
 
@@ -438,7 +438,7 @@ namespace BRISANEX
                     // which leaves the grid's data untouched.
                     frm.m_tbPrint = dgr.DataSource as DataTable;
                     frm.frmPreview = pv;
-                    frm.m_sobangke = soBK;
+                    frm.m_sobangke = getSoBKFromDgr().ToString();
                     frm.m_blSuDungPhieuMoi = m_blSuDungPhieuMoi;
                     frm.m_ObjReport = obj;
                     frm.SetTypeReport = pv.m_tyreport;
@@ -464,7 +464,7 @@ namespace BRISANEX
 
                         frmBk.tbNO = dgr.DataSource as DataTable;
                         frmBk.tbCO = this.tblFilter_Co;
-                        frmBk.m_soBangKe = soBK;
+                        frmBk.m_soBangKe = getSoBKFromDgr().ToString();
 
                         frmBk.ShowDialog();
                     }

@@ -440,6 +440,7 @@ namespace BRISANEX
             this.ifS2008_Button2.Size = new System.Drawing.Size(100, 26);
             this.ifS2008_Button2.Text = "Thoát";
             // dgr
+            this.dgr.AllowUserToAddRows = false;
             this.dgr.Location = new System.Drawing.Point(8, 8);
             this.dgr.Name = "dgr";
             this.dgr.Size = new System.Drawing.Size(770, 300);
@@ -540,6 +541,7 @@ namespace BRISANEX
             this.ifS2008_Label9.Name = "ifS2008_Label9";
             this.ifS2008_Label9.Text = "SỐ DƯ TẠM ỨNG CÒN LẠI";
             // dgr_Rut
+            this.dgr_Rut.AllowUserToAddRows = false;
             this.dgr_Rut.Location = new System.Drawing.Point(8, 30);
             this.dgr_Rut.Name = "dgr_Rut";
             this.dgr_Rut.Size = new System.Drawing.Size(770, 256);

@@ -1,13 +1,16 @@
 using System;
 using System.Drawing;
+using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Npgsql;
+using IFS2008_Util;
 
 namespace BRISANEX
 {
     /// <summary>
     /// Cửa sổ trạng thái Service của Database (mở từ khay hệ thống trước khi đăng nhập).
-    /// The status is found as frmMain.initStatusService finds it: the database answers or not.
+    /// The status is found as frmMain.initStatusService finds it: the local server answers or not.
     /// It is shown here and handed back to frmMain through loadStatusService_.
     /// </summary>
     public class frmService : Form
@@ -87,17 +90,22 @@ namespace BRISANEX
         }
 
         /// <summary>
-        /// Without a saved connection there is no service to ask; otherwise an open of the
-        /// connection is the test for "running", and any failure is shown as stopped.
+        /// The rule of frmMain.initStatusService: without a saved connection or the local data
+        /// folder's postgresql.conf there is no service to ask; otherwise an open of the saved
+        /// connection on localhost, at the port of postgresql.conf, is the test for "running".
         /// </summary>
         private void checkStatusService()
         {
-            if (frmMain.m_strCon.Trim().Equals(""))
+            string strConf = CSupportMethod.ReadRegistryKey("LM", "SOFTWARE\\IMAS2009", "Parth") + @"\DB_IMAS2009\data\postgresql.conf";
+            if (frmMain.m_strCon.Trim().Equals("") || !File.Exists(strConf))
             {
                 showStatus("Service không tồn tại", "UnKnow");
                 return;
             }
-            NpgsqlConnection conn = new NpgsqlConnection(frmMain.m_strCon);
+            string[] arrCon = (string[])frmMain.m_arrstrCon.Clone();
+            arrCon[0] = "localhost";
+            arrCon[4] = Regex.Match(File.ReadAllText(strConf), @"^port = (\d+)", RegexOptions.Multiline).Groups[1].Value;
+            NpgsqlConnection conn = new NpgsqlConnection(CSupportMethod.createConnectionString(arrCon));
             try
             {
                 conn.Open();

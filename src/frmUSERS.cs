@@ -139,7 +139,7 @@ namespace BRISANEX
 					{
 						this.txtUSERS__USER_ID.Text.Trim(),
 						this.txtUSERS__USER_NAME.Text.Trim(),
-						this.chbUSERS__USER_ENABLED.Checked,
+						this.hTable["USER_PASS"],
 						this.chbUSERS__USER_ENABLED.Checked,
 						this.txtUSERS__USER_FULLNAME.Text.Trim(),
 						this.txtUSERS__ADDRESS.Text.Trim(),
@@ -338,7 +338,7 @@ namespace BRISANEX
         {
             bool flag = true;
             bool flag2 = this.txtUSERS__USER_ID.Text.Trim().Equals(this.strPK);
-            bool flag3 = this.txtUSERS__USER_NAME.Text.Trim().Equals(this.strUSERS__USER_NAME.ToUpper());
+            bool flag3 = this.txtUSERS__USER_NAME.Text.Trim().ToUpper().Equals(this.strUSERS__USER_NAME.ToUpper());
             if (!booPrimaryKeyIsExits && !flag2)
             {
                 alert.showDialog("Trường mã không được trùng");
@@ -1060,8 +1060,11 @@ namespace BRISANEX
         }
         #endregion
         #region move cursor
-        [DllImport("user32.dll", EntryPoint = "keybd_event")]
-        static extern void keybd_event(byte bVk, byte bScan, uint dwFlags, UIntPtr dwExtraInfo);
+        // user32's keybd_event is Windows only: the key press goes to the focused control through SendKeys.
+        static void keybd_event(byte bVk, byte bScan, uint dwFlags, UIntPtr dwExtraInfo)
+        {
+            if (dwFlags == 0) SendKeys.Send("{" + ((Keys)bVk).ToString().ToUpper() + "}");
+        }
         #endregion
 
         #region Windows Form Designer generated code

@@ -18,22 +18,29 @@ namespace BRISANEX.Tests
     {
         public static readonly string Root = Find();
 
-        static string Find()
+        // A build root outside the checkout (BUILD_ROOT): the folder this file was compiled from instead.
+        static string Find([System.Runtime.CompilerServices.CallerFilePath] string source = "")
         {
-            DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "db", "setup.sh")))
+            foreach (string start in new[] { AppDomain.CurrentDomain.BaseDirectory, Path.GetDirectoryName(source) })
             {
-                dir = dir.Parent;
+                DirectoryInfo dir = new DirectoryInfo(start);
+                while (dir != null && !File.Exists(Path.Combine(dir.FullName, "db", "setup.sh")))
+                {
+                    dir = dir.Parent;
+                }
+                if (dir != null) return dir.FullName;
             }
-            return dir.FullName;
+            return null;
         }
     }
 
     /// <summary>Test databases, made from the program's own SQL files by db/setup.sh.</summary>
     public static class TestDb
     {
-        public const string Sys = "T_IFSSYS";
-        public const string Unit = "T_UNIT";
+        // IMAS_TEST_DB lets two test runs share one server.
+        static readonly string Tag = Environment.GetEnvironmentVariable("IMAS_TEST_DB") ?? "T";
+        public static readonly string Sys = Tag + "_IFSSYS";
+        public static readonly string Unit = Tag + "_UNIT";
         public const string Server = "127.0.0.1";
         public static readonly string Port = Environment.GetEnvironmentVariable("IMAS_PORT") ?? "5432";
 
@@ -56,6 +63,8 @@ namespace BRISANEX.Tests
         /// <summary>Fresh system and unit databases; the unit '01' of the system database names the test unit database.</summary>
         public static void Fresh()
         {
+            // The drop ends the pooled connections of the last test.
+            Npgsql.NpgsqlConnection.ClearAllPools();
             Create(Sys, "system");
             Create(Unit, "unit");
             new CUpdateData(ConSys).UpdateBySql("update \"DM_DB\" set \"TEN_DB\" = '" + Unit + "'");
@@ -100,6 +109,7 @@ namespace BRISANEX.Tests
     {
         static Thread thread;
         static Form host;
+        static volatile bool loopEnded;
         static readonly object gate = new object();
         static readonly Queue<string> answers = new Queue<string>();
         public static readonly List<string> Seen = new List<string>();
@@ -108,10 +118,11 @@ namespace BRISANEX.Tests
         {
             lock (gate)
             {
-                if (thread != null && thread.IsAlive && host != null && host.IsHandleCreated)
+                if (thread != null && thread.IsAlive && host != null && host.IsHandleCreated && !loopEnded)
                 {
                     return;
                 }
+                if (thread != null && thread.IsAlive) thread.Join();
                 ManualResetEvent ready = new ManualResetEvent(false);
                 thread = new Thread(() =>
                 {
@@ -121,8 +132,10 @@ namespace BRISANEX.Tests
                     timer.Interval = 50;
                     timer.Tick += delegate { AnswerOpenBoxes(); };
                     timer.Start();
+                    loopEnded = false;
                     ready.Set();
                     Application.Run();
+                    loopEnded = true;
                 });
                 thread.SetApartmentState(ApartmentState.STA);
                 thread.IsBackground = true;
@@ -131,16 +144,43 @@ namespace BRISANEX.Tests
             }
         }
 
-        /// <summary>Runs a step on the form thread and waits for it.</summary>
+        /// <summary>Runs a step on the form thread and waits for it. A thread whose loop the program
+        /// ended (Application.ExitThread) is replaced before the step runs.</summary>
         public static void Run(Action step)
         {
-            Ensure();
             Exception error = null;
-            host.Invoke((MethodInvoker)delegate
+            bool done = Thread.CurrentThread == thread;
+            if (done)
             {
-                try { step(); }
-                catch (Exception ex) { error = ex; }
-            });
+                step();
+            }
+            while (!done)
+            {
+                Ensure();
+                Thread current = thread;
+                ManualResetEvent ran = new ManualResetEvent(false);
+                bool started = false;
+                try
+                {
+                    host.BeginInvoke((MethodInvoker)delegate
+                    {
+                        started = true;
+                        try { step(); }
+                        catch (Exception ex) { error = ex; }
+                        ran.Set();
+                    });
+                }
+                catch (Exception) { }
+                while (!ran.WaitOne(100))
+                {
+                    if (!current.IsAlive) break;
+                }
+                done = started || ran.WaitOne(0);
+                if (!done)
+                {
+                    current.Join();
+                }
+            }
             if (error != null)
             {
                 throw new Exception("step failed: " + error.Message, error);
@@ -273,6 +313,8 @@ namespace BRISANEX.Tests
             Close();
             TestDb.Fresh();
             TestDb.WriteConfig();
+            // A fresh install: no remembered user, year or month yet.
+            File.Delete(frmMain.m_strXMLPath + "defaultUser.xml");
             Ui.Reset();
             Ui.Run(() =>
             {
@@ -311,10 +353,11 @@ namespace BRISANEX.Tests
                 Main.getArrNhomquyen("2");
                 typeof(frmLogin).GetMethod("setMemVar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(login, null);
                 Dichso.GetNgonNguMB();
-                new CUpdateData(frmMain.m_strCon).UpdateBySql("update \"USERS\" set \"IS_WORKING\" = true where \"USER_ID\" = '2'");
+                new CUpdateData(frmMain.m_strCon).UpdateBySql("update \"USERS\" set \"IS_WORKING\" = true, \"CLIENT_IP\" = '" + frmMain.ipLocalhost + "' where \"USER_ID\" = '2'");
                 Main.tuanDelegate(frmParent.m_strUser);
                 Main.setStatusLabel(frmMain.m_strUser, "Don vi 01", TestDb.Unit, "");
                 CSupportMethod.insertToLOG("", "", EventsForLog.Login);
+                typeof(frmLogin).GetMethod("WriteXML", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(login, new object[] { "admin" });
                 Main.startRemoteClient(TestDb.Unit);
                 login.Close();
             });

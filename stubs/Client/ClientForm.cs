@@ -34,6 +34,9 @@ namespace Client
             this.Name = "ClientForm";
             this.Text = "Sao lưu dữ liệu";
             this.Size = new Size(460, 200);
+            // Where no window manager minimizes it, it stays in the screen's corner, off the main window's bars.
+            this.StartPosition = FormStartPosition.Manual;
+            this.Location = new Point(Screen.PrimaryScreen.WorkingArea.Right - this.Width, Screen.PrimaryScreen.WorkingArea.Bottom - this.Height);
             lblInfo.Dock = DockStyle.Fill;
             btnBackup.Text = "Sao lưu ngay";
             btnBackup.Dock = DockStyle.Bottom;

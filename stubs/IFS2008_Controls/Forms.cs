@@ -64,6 +64,27 @@ namespace IFS2008_Controls
         {
             this.Location = point;
         }
+
+        /// <summary>An MDI child is listed under the main menu's WINDOW item, named as the form, while it is open.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            ToolStripMenuItem window = mainMenu != null && MdiParent != null ? mainMenu.Items["WINDOW"] as ToolStripMenuItem : null;
+            if (window != null && !window.DropDownItems.ContainsKey(Name))
+            {
+                window.DropDownItems.Add(new ToolStripMenuItem(Text, null, delegate { Activate(); }, Name));
+            }
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            ToolStripMenuItem window = mainMenu != null ? mainMenu.Items["WINDOW"] as ToolStripMenuItem : null;
+            if (window != null && MdiParent != null)
+            {
+                window.DropDownItems.RemoveByKey(Name);
+            }
+            base.OnFormClosed(e);
+        }
     }
 
     /// <summary>Modal wait window: the caller shows it while a worker runs and disposes it when done.</summary>
@@ -87,6 +108,21 @@ namespace IFS2008_Controls
         {
             get { return this.lblMessage.Text; }
             set { this.lblMessage.Text = value; }
+        }
+
+        /// <summary>
+        /// The callers end the wait by disposing the dialog while it is shown: that closes it, so
+        /// that its modal run ends and gives the other windows back (Mono's modal run waits on,
+        /// the other windows disabled, when the shown dialog's window is destroyed).
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal && Visible)
+            {
+                Close();
+                return;
+            }
+            base.Dispose(disposing);
         }
     }
 

@@ -25,6 +25,7 @@ namespace IFS2008_Controls
         private DataTable _dtGoc;
         private Hashtable htDecimalCol = new Hashtable();
         private Dictionary<int, IFS2008_cbbListview> dictCbbCol = new Dictionary<int, IFS2008_cbbListview>();
+        private Dictionary<string, DataGridViewCellStyle> dictNumberFormat = new Dictionary<string, DataGridViewCellStyle>();
 
         public int intPKColumnIndex = 0;
         public string strSortBy = "";
@@ -86,6 +87,76 @@ namespace IFS2008_Controls
             }
         }
 
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new RowCollection(this);
+        }
+
+        /// <summary>Mono drops only the grid's row when a bound row is removed: the row leaves the bound list, which removes it from the grid.</summary>
+        private class RowCollection : DataGridViewRowCollection
+        {
+            public RowCollection(DataGridView dgr) : base(dgr) { }
+
+            public override void Remove(DataGridViewRow row)
+            {
+                if (DataGridView.DataSource != null && row.DataBoundItem != null)
+                    DataGridView.BindingContext[DataGridView.DataSource, DataGridView.DataMember].RemoveAt(row.Index);
+                else
+                    base.Remove(row);
+            }
+        }
+
+        /// <summary>Mono enters a row of a bound list while removing it (its index past the list's end): that row is not entered.</summary>
+        protected override void OnRowEnter(DataGridViewCellEventArgs e)
+        {
+            if (DataSource != null && BindingContext != null && e.RowIndex >= BindingContext[DataSource, DataMember].Count)
+                return;
+            base.OnRowEnter(e);
+        }
+
+        /// <summary>Mono's check box cell shows only bool and CheckState values: a value equal to the column's
+        /// TrueValue / FalseValue becomes Checked / Unchecked, any other Indeterminate.</summary>
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            DataGridViewCheckBoxColumn col = e.ColumnIndex < 0 || e.RowIndex < 0 ? null : Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn;
+            object value = col == null ? null : this[e.ColumnIndex, e.RowIndex].Value;
+            if (value != null && !(value is bool) && !(value is CheckState) && col.DataPropertyName == "")
+                this[e.ColumnIndex, e.RowIndex].Value = value.Equals(col.TrueValue) ? CheckState.Checked : value.Equals(col.FalseValue) ? CheckState.Unchecked : CheckState.Indeterminate;
+            base.OnCellValueChanged(e);
+        }
+
+        /// <summary>Mono makes a bound grid's columns again when its handle is created (a grid bound on a tab page
+        /// not shown yet): the new columns keep what the form set on the old ones.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            Dictionary<string, DataGridViewColumn> old = new Dictionary<string, DataGridViewColumn>();
+            foreach (DataGridViewColumn col in Columns)
+                old[col.Name] = col;
+            base.OnHandleCreated(e);
+            foreach (DataGridViewColumn col in Columns)
+            {
+                DataGridViewColumn o;
+                if (!old.TryGetValue(col.Name, out o) || o == col)
+                    continue;
+                col.Visible = o.Visible;
+                col.ReadOnly = o.ReadOnly;
+                col.HeaderText = o.HeaderText;
+                col.DefaultCellStyle = o.DefaultCellStyle;
+            }
+        }
+
+        /// <summary>A number column keeps its number format (setNumberFormat) whatever cell style the form gives it later.</summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewCellStyle style;
+            if (e.ColumnIndex >= 0 && dictNumberFormat.TryGetValue(Columns[e.ColumnIndex].Name, out style) && e.Value is IFormattable && !(e.Value is DateTime))
+            {
+                e.Value = ((IFormattable)e.Value).ToString(style.Format, style.FormatProvider);
+                e.FormattingApplied = true;
+            }
+            base.OnCellFormatting(e);
+        }
+
         /// <summary>Sorts again on the column the user had sorted (strColSorted / strSortOrder).</summary>
         public void sortDgr()
         {
@@ -130,6 +201,7 @@ namespace IFS2008_Controls
         public void dataBinding(DataTable dt, ArrayList arrNumberCols, bool booGroup = true, bool booAlignRight = true)
         {
             dtGoc = dt;
+            dictNumberFormat.Clear();
             DataSource = dt;
             NumberColumnsName = arrNumberCols;
             foreach (object name in arrNumberCols)
@@ -153,6 +225,7 @@ namespace IFS2008_Controls
             DataGridViewCellStyle style = Columns[colIndex].DefaultCellStyle;
             style.FormatProvider = nfi;
             style.Format = (booGroup ? "N" : "F") + (booDecimal ? "2" : "0");
+            dictNumberFormat[Columns[colIndex].Name] = style.Clone();
             style.Alignment = DataGridViewContentAlignment.MiddleRight;
         }
 

@@ -34,7 +34,12 @@ namespace IFS2008_DataAccess
         public DataTable GetDataTableBySql(string sql)
         {
             DataSet ds = GetDataSetBySql(sql);
-            return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
+            if (ds.Tables.Count == 0)
+                return new DataTable();
+            // A table of its own, which the caller may put into another DataSet.
+            DataTable dt = ds.Tables[0];
+            ds.Tables.Remove(dt);
+            return dt;
         }
 
         /// <summary>The first column of every row.</summary>

@@ -204,8 +204,8 @@ namespace IFS2008_DataAccess
         /// <summary>
         /// A value goes to the server as untyped text, so that PostgreSQL reads it as the column's
         /// type, as it would read a literal: 5 or "5" fit an integer or a text column alike, true
-        /// is stored as "True" in a text column. Bytes go as bytea, null as NULL, and an
-        /// NpgsqlDbType in place of a value stands for a NULL of that type.
+        /// is stored as "true" in a text column, as PostgreSQL writes a boolean. Bytes go as bytea,
+        /// null as NULL, and an NpgsqlDbType in place of a value stands for a NULL of that type.
         /// </summary>
         private static NpgsqlParameter ToParameter(string name, object value)
         {
@@ -236,7 +236,7 @@ namespace IFS2008_DataAccess
             }
             else
             {
-                text = value.ToString();
+                text = value is bool ? value.ToString().ToLower() : value.ToString();
             }
             NpgsqlParameter p = new NpgsqlParameter(name, NpgsqlDbType.Unknown);
             p.Value = text;

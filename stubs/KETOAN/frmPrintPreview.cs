@@ -16,9 +16,13 @@ namespace KETOAN
     /// </summary>
     public class frmPrintPreview : Form
     {
+        /// <summary>
+        /// frmBoXungSoLieuGoc names two kinds as thuong / ngansach where frmSLGOC says BangKe / BangKeCTTT:
+        /// one kind each (the tab and the parameter object frmBoXungSoLieuGoc gives them match frmSLGOC's).
+        /// </summary>
         public enum TypeReport
         {
-            Other, thuong, ngansach, ImUngVonDauTu, BangKe, BangKeCTTT, BKChungTu,
+            Other, thuong, BangKe = thuong, ngansach, BangKeCTTT = ngansach, ImUngVonDauTu, BKChungTu,
             Bangkephanbothanhtoantheoloaitien, GiayDeNghiThanhToan, ChungTuChiNganSach,
             BangKeThanhToan, GiayDNCTVD_C3, BangkeTieuMuc
         }
