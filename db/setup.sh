@@ -6,6 +6,7 @@
 #                                        program reads from Mono's registry (run as root)
 #   db/setup.sh --create-db NAME unit|system
 #                                        (re)creates database NAME from db/unit.sql or db/system.sql
+#                                        and its rows (unit-rows.sql / system-rows.sql)
 #                                        on the running server (for tests)
 # Settings: IMAS_BASE (default /var/lib/imas), IMAS_PORT (default 5432).
 set -e
@@ -28,7 +29,8 @@ create_db() {
     [ -f "$file" ] || { echo "setup.sh: no schema $file" >&2; exit 2; }
     sa_psql -d postgres -c "DROP DATABASE IF EXISTS \"$name\" WITH (FORCE)"
     sa_psql -d postgres -c "CREATE DATABASE \"$name\" TEMPLATE template0 ENCODING 'UTF8'"
-    if ! sa_psql -d "$name" -1 -f "$file" >/dev/null; then
+    local rows="$DIR/$2-rows.sql"
+    if ! sa_psql -d "$name" -1 -f "$file" $([ -f "$rows" ] && echo -f "$rows") >/dev/null; then
         sa_psql -d postgres -c "DROP DATABASE IF EXISTS \"$name\""
         echo "setup.sh: loading $file into $name failed" >&2
         exit 1

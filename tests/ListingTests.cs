@@ -20,7 +20,6 @@ namespace BRISANEX.Tests
 
         public ListingTests()
         {
-            Npgsql.NpgsqlConnection.ClearAllPools();
             Session.Start();
         }
 

@@ -13,12 +13,6 @@ namespace BRISANEX.Tests
     /// <summary>Connection, login, licence registration and the tray's service window (J2-J6).</summary>
     public class LoginTests
     {
-        public LoginTests()
-        {
-            // Each test drops and remakes its databases, which ends the pooled connections of the last one.
-            Npgsql.NpgsqlConnection.ClearAllPools();
-        }
-
         const string Trial = "Phiên bản phầm mềm đã hết thời gian dùng thử.\n Bạn có muốn đăng ký không?";
 
         static T Field<T>(object owner, string name)

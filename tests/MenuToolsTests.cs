@@ -12,12 +12,6 @@ namespace BRISANEX.Tests
     /// <summary>J20-J24: menu manager, column headers, vertical menu, report catalogue, voucher numbering.</summary>
     public class MenuToolsTests
     {
-        public MenuToolsTests()
-        {
-            // Each test drops and remakes its databases, which ends the pooled connections of the last one.
-            Npgsql.NpgsqlConnection.ClearAllPools();
-        }
-
         static object Field(object owner, string name)
         {
             Type type = owner.GetType();

@@ -14,10 +14,9 @@ namespace BRISANEX.Tests
     /// <summary>The database tools (jobs J33-J42).</summary>
     public class ToolsTests
     {
-        /// <summary>A session on fresh databases; the pooled connections to the dropped ones go first.</summary>
+        /// <summary>A session on fresh databases.</summary>
         static void Start()
         {
-            Npgsql.NpgsqlConnection.ClearAllPools();
             Session.Start();
             Ui.Reset();
         }
@@ -44,7 +43,6 @@ namespace BRISANEX.Tests
         /// <summary>The program's start up to the login form, on fresh databases.</summary>
         static void Open()
         {
-            Npgsql.NpgsqlConnection.ClearAllPools();
             Session.Open();
             Ui.Reset();
         }
