@@ -211,6 +211,7 @@ namespace BRISANEX
             this.ClientSize = new System.Drawing.Size(427, 149);
             this.Controls.Add(this.GroupBox);
             this.Name = "frmGetFolderDataRoot";
+            this.ShowInTaskbar = false;
             this.Text = "Lay du lieu goc";
             this.Load += new System.EventHandler(this.frmGetFolderDataRoot_Load);
             this.GroupBox.ResumeLayout(false);

@@ -138,6 +138,7 @@ namespace BRISANEX
             this.Controls.Add(this.GroupBox);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "frmMaintain";
+            this.ShowInTaskbar = false;
             this.Text = "Bao tri";
             this.Load += new System.EventHandler(this.frmMaintain_Load);
             this.GroupBox.ResumeLayout(false);

@@ -297,7 +297,7 @@ namespace IFS2008_Controls
     /// <summary>
     /// Date box with the mask dd/MM/yyyy. Date_DatabaseType is the date typed, Text_DateDatabaseType
     /// the same as yyyy/MM/dd, isTextNull tells an empty box; leaving the box checks the date
-    /// (isValidate, AllowNull) and raises DateTimeChangerEventArgs when it changed.
+    /// typed (isValidate) and raises DateTimeChangerEventArgs when it changed.
     /// </summary>
     public class IFS2008_DateTextBox : MaskedTextBox
     {
@@ -456,15 +456,8 @@ namespace IFS2008_Controls
                 return;
             DateTime date;
             bool vi = Language != "en";
-            if (isTextNull)
-            {
-                if (!AllowNull)
-                {
-                    alert.showDialog(vi ? "Bạn chưa nhập ngày." : "Please enter a date.", alertStyle.Warning);
-                    e.Cancel = true;
-                }
-            }
-            else if (!getDate(out date))
+            // An empty box is left to the form's own checks, so it never keeps a form from closing.
+            if (!isTextNull && !getDate(out date))
             {
                 alert.showDialog(vi ? "Ngày không hợp lệ (ngày/tháng/năm)." : "Invalid date (dd/MM/yyyy).", alertStyle.Warning);
                 e.Cancel = !AllowNoValidate;
