@@ -329,6 +329,8 @@ namespace BRISANEX.Tests
                 Menu("RunFileSql");
                 WaitFor("ơ sở dữ liệu");
                 Assert.True(Ui.Messages.StartsWith("Cơ sở dữ liệu đã được cập nhật thành công."), Ui.Messages);
+                // The worker clears the in-progress flag only after its message is answered.
+                for (int w = 0; w < 100 && TestDb.Scalar(TestDb.Unit, "select \"GIA_TRI\" from \"BIEN_HT\" where \"TEN_BIEN\" = 'IS_UPDATE_DB'") != "False"; w++) Ui.Pump(100);
             }
             Assert.Equal("1", TestDb.Scalar(TestDb.Unit, "select count(*) from pg_proc where proname = 'chuanhoadulieuktcb'"));
             Assert.Equal("USD,VND", Rows("select \"MA_NTE\" from \"DM_TTE\" order by 1"));
