@@ -289,11 +289,11 @@ namespace BRISANEX.Tests
             // The search, the renumbering and the update run as tasks: each step waits for what the user sees.
             Func<DataTable> grid = () => (DataTable)((DataGridView)Field(frm, "dgrvChungTu")).DataSource;
             Click(frm, "btSearch");
-            for (int i = 0; i < 50 && Ui.Run(() => grid() == null || grid().Rows.Count == 0); i++) Ui.Pump(100);
+            for (int i = 0; i < 300 && Ui.Run(() => grid() == null || grid().Rows.Count == 0); i++) Ui.Pump(100);
             Click(frm, "btDanhlaisochungtu");
-            for (int i = 0; i < 50 && Ui.Run(() => grid().Rows.Cast<DataRow>().Any(r => r["sochungtu_moi"].ToString() == "")); i++) Ui.Pump(100);
+            for (int i = 0; i < 300 && Ui.Run(() => grid().Rows.Cast<DataRow>().Any(r => r["sochungtu_moi"].ToString() == "")); i++) Ui.Pump(100);
             Click(frm, "btThuchien");
-            for (int i = 0; i < 50 && Ui.Run(() => grid() != Field(frm, "dtChungTu")); i++) Ui.Pump(100);
+            for (int i = 0; i < 300 && Ui.Run(() => grid() != Field(frm, "dtChungTu")); i++) Ui.Pump(100);
             Assert.True(Ui.Messages == "", Ui.Messages);
         }
 

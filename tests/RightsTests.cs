@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -53,7 +53,7 @@ namespace BRISANEX.Tests
         }
 
         /// <summary>Drags node key of tree from onto node target of tree to, as Mono delivers it: ItemDrag on the source (its
-        /// DoDragDrop runs Mono's drag loop), DragEnter and DragOver on the target, DragDrop when DragOver allowed it, then the
+        /// DoDragDrop runs Mono's drag loop), DragEnter and DragOver on the target, DragDrop when DragOver allowed it (else DragLeave, as a refused drop gets), then the
         /// mouse button goes up (WM_LBUTTONUP), which ends the loop.</summary>
         static void Drag(TreeView from, string key, TreeView to, string target)
         {
@@ -69,6 +69,7 @@ namespace BRISANEX.Tests
                     Raise(to, "OnDragEnter", e);
                     Raise(to, "OnDragOver", e);
                     if (e.Effect != DragDropEffects.None) Raise(to, "OnDragDrop", e);
+                    else Raise(to, "OnDragLeave", EventArgs.Empty);
                     Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
                     typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI")
                         .GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
