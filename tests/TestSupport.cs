@@ -108,8 +108,7 @@ namespace BRISANEX.Tests
     public static class Ui
     {
         static Thread thread;
-        static Form host;
-        static volatile bool loopEnded;
+        static Control host;
         static readonly object gate = new object();
         static readonly Queue<string> answers = new Queue<string>();
         public static readonly List<string> Seen = new List<string>();
@@ -118,24 +117,27 @@ namespace BRISANEX.Tests
         {
             lock (gate)
             {
-                if (thread != null && thread.IsAlive && host != null && host.IsHandleCreated && !loopEnded)
+                if (thread != null)
                 {
                     return;
                 }
-                if (thread != null && thread.IsAlive) thread.Join();
                 ManualResetEvent ready = new ManualResetEvent(false);
                 thread = new Thread(() =>
                 {
-                    host = new Form();
+                    // A plain control, not a form: the program's exit (Application.ExitThread) disposes the thread's forms.
+                    host = new Control();
                     IntPtr h = host.Handle;
                     System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
                     timer.Interval = 50;
                     timer.Tick += delegate { AnswerOpenBoxes(); };
                     timer.Start();
-                    loopEnded = false;
                     ready.Set();
-                    Application.Run();
-                    loopEnded = true;
+                    // The exit ends a loop and the next one runs on this same thread: Mono's
+                    // WindowsFormsSynchronizationContext posts through a control of the first thread that used it.
+                    while (true)
+                    {
+                        Application.Run();
+                    }
                 });
                 thread.SetApartmentState(ApartmentState.STA);
                 thread.IsBackground = true;
@@ -144,42 +146,25 @@ namespace BRISANEX.Tests
             }
         }
 
-        /// <summary>Runs a step on the form thread and waits for it. A thread whose loop the program
-        /// ended (Application.ExitThread) is replaced before the step runs.</summary>
+        /// <summary>Runs a step on the form thread and waits for it.</summary>
         public static void Run(Action step)
         {
             Exception error = null;
-            bool done = Thread.CurrentThread == thread;
-            if (done)
+            if (Thread.CurrentThread == thread)
             {
                 step();
             }
-            while (!done)
+            else
             {
                 Ensure();
-                Thread current = thread;
                 ManualResetEvent ran = new ManualResetEvent(false);
-                bool started = false;
-                try
+                host.BeginInvoke((MethodInvoker)delegate
                 {
-                    host.BeginInvoke((MethodInvoker)delegate
-                    {
-                        started = true;
-                        try { step(); }
-                        catch (Exception ex) { error = ex; }
-                        ran.Set();
-                    });
-                }
-                catch (Exception) { }
-                while (!ran.WaitOne(100))
-                {
-                    if (!current.IsAlive) break;
-                }
-                done = started || ran.WaitOne(0);
-                if (!done)
-                {
-                    current.Join();
-                }
+                    try { step(); }
+                    catch (Exception ex) { error = ex; }
+                    ran.Set();
+                });
+                ran.WaitOne();
             }
             if (error != null)
             {
