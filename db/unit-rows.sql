@@ -128,7 +128,6 @@ INSERT INTO "MENUS" ("MA_MENU", "MODULE_PATH", "TEN_MENU", "TEN_MENU_EN", "PAREN
     ('frmChangePass', 'frmChangePass', 'Đổi mật khẩu', 'Change password', 'HETHONG', 1, 4, 'HT', ''),
     ('frmRegisWorkYear', 'frmRegisWorkYear', 'Đăng ký năm làm việc', 'Register a work year', 'HETHONG', 1, 5, 'HT', 'planer1.ico'),
     ('frmChangeWorkYear', 'frmChangeWorkYear', 'Chuyển năm làm việc', 'Change work year', 'HETHONG', 1, 6, 'HT', ''),
-    ('frmCreateConnection', 'frmCreateConnection', 'Chọn cơ sở dữ liệu đơn vị', 'Choose a unit database', 'HETHONG', 1, 7, 'HT', ''),
     ('HETHONG_2', '', '-', '-', 'HETHONG', 1, 8, 'HT', ''),
     ('frmQL_BIENHT', 'frmQL_BIENHT', 'Tham số hệ thống', 'System settings', 'HETHONG', 1, 9, 'HT', 'dinhmuc.ico'),
     ('frmConfig', 'frmConfig', 'Cấu hình kết nối', 'Connection', 'HETHONG', 1, 10, 'HT', ''),
@@ -138,7 +137,6 @@ INSERT INTO "MENUS" ("MA_MENU", "MODULE_PATH", "TEN_MENU", "TEN_MENU_EN", "PAREN
 
     ('frmUSERS', 'frmUSERS', 'Người sử dụng', 'Users', 'QUANTRI', 1, 1, 'HT', 'nguoixanh.gif'),
     ('frmGroupPos', 'frmGroupPos', 'Nhóm quyền', 'Permission groups', 'QUANTRI', 1, 2, 'HT', 'Icon2.ico'),
-    ('frmGroupPos_update', 'frmGroupPos_update', 'Cập nhật nhóm quyền', 'Edit a permission group', 'QUANTRI', 1, 3, 'HT', ''),
     ('frmGroupPos_CTKT', 'frmGroupPos_CTKT', 'Nhóm quyền (màn hình cũ)', 'Permission groups (older screen)', 'QUANTRI', 1, 4, 'HT', ''),
     ('frmUserPosGroup', 'frmUserPosGroup', 'Người dùng trong nhóm quyền', 'Users in groups', 'QUANTRI', 1, 5, 'HT', ''),
     ('frmPhanQuyenDonVi', 'frmPhanQuyenDonVi', 'Đơn vị trong nhóm quyền', 'Units in groups', 'QUANTRI', 1, 6, 'HT', ''),
@@ -149,8 +147,6 @@ INSERT INTO "MENUS" ("MA_MENU", "MODULE_PATH", "TEN_MENU", "TEN_MENU_EN", "PAREN
     ('frmVerticalMenu', 'frmVerticalMenu', 'Menu dọc', 'Vertical menu', 'QUANTRI', 1, 11, 'HT', ''),
 
     ('frmSLGOC', 'frmSLGOC', 'Bảng kê thanh toán tạm ứng', 'Advance-payment listings', 'KTCB', 1, 1, 'KTCB', ''),
-    ('frmBX', 'frmBX', 'Giấy đề nghị thanh toán', 'Payment request', 'KTCB', 1, 2, 'KTCB', ''),
-    ('frmBoXungSoLieuGoc', 'frmBoXungSoLieuGoc', 'Bổ sung số liệu gốc', 'Supplementary figures', 'KTCB', 1, 3, 'KTCB', ''),
     ('frmDanhSoChungTu', 'frmDanhSoChungTu', 'Đánh lại số chứng từ', 'Voucher numbering', 'KTCB', 1, 4, 'KTCB', ''),
     ('KTCB_1', '', '-', '-', 'KTCB', 1, 5, 'KTCB', ''),
     ('LietkeCtu_KTCB', 'LietkeCtu_KTCB', 'Liệt kê chứng từ kế toán - KTCB', 'List the KTCB vouchers', 'KTCB', 1, 6, 'KTCB', ''),
@@ -161,7 +157,6 @@ INSERT INTO "MENUS" ("MA_MENU", "MODULE_PATH", "TEN_MENU", "TEN_MENU_EN", "PAREN
     ('frmImportData', 'frmImportData', 'Nhập dữ liệu', 'Import a table', 'CONGCU', 1, 2, 'HT', 'table.ico'),
     ('frmCreateTrigger', 'frmCreateTrigger', 'Tạo trigger khóa ngoại', 'Foreign-key triggers', 'CONGCU', 1, 3, 'HT', ''),
     ('CONGCU_1', '', '-', '-', 'CONGCU', 1, 4, 'HT', ''),
-    ('frmPrivateCommand', 'frmPrivateCommand', 'Lệnh riêng', 'Private commands', 'CONGCU', 1, 5, 'HT', ''),
     ('RunFileSql', 'RunFileSql', 'Cập nhật cơ sở dữ liệu', 'Upgrade the database', 'CONGCU', 1, 6, 'HT', ''),
     ('frmUpdateBCCTTUHCM', 'frmUpdateBCCTTUHCM', 'Cập nhật báo cáo đơn vị đặc thù', 'Special-unit reports', 'CONGCU', 1, 7, 'HT', ''),
     ('CONGCU_2', '', '-', '-', 'CONGCU', 1, 8, 'HT', ''),

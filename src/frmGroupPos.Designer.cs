@@ -297,7 +297,7 @@ namespace BRISANEX
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripButton tbbtnExit;
         private IFS2008_Controls.IFS2008_SplitContainer ifS2008_SplitContainer1;
-        private IFS2008_Controls.IFS2008_TreeView tviewQuyen;
+        internal IFS2008_Controls.IFS2008_TreeView tviewQuyen;
         private IFS2008_Controls.IFS2008_Panel ifS2008_Panel1;
         private IFS2008_Controls.IFS2008_Label lblPOS_GROUP__POSGROUP_NAME;
         private IFS2008_Controls.IFS2008_DataGridView dgrPosDetail;

@@ -39,8 +39,14 @@ namespace BRISANEX
             dtDM_Baocao.TableName = "dmBaocao";
             loadTViewMain();
             setEditState(false);
-            // The group is the one being edited in the open permission-group window (frmGroupPos).
-            foreach (frmGroupPos fgpos in MdiParent.MdiChildren.OfType<frmGroupPos>()) { maNhomQuyen = fgpos.curGPosId; tenNhomQuyen = fgpos.curGPosName; }
+            // The group is the one picked in the open permission-group window (frmGroupPos).
+            foreach (frmGroupPos fgpos in MdiParent.MdiChildren.OfType<frmGroupPos>().Where(f => f.tviewQuyen.SelectedNode != null)) { maNhomQuyen = fgpos.tviewQuyen.SelectedNode.Name; tenNhomQuyen = fgpos.tviewQuyen.SelectedNode.Text; }
+            if (maNhomQuyen == "")
+            {
+                alert.showDialog("Hãy chọn một nhóm quyền trong cửa sổ Nhóm quyền.", alertStyle.warning);
+                BeginInvoke(new MethodInvoker(Close));
+                return;
+            }
             // Removes the icons the designer gave tviewChild, leaving only checkboxes.
             tviewChild.ImageList = null;
             loadDsBaocao();

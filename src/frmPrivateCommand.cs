@@ -31,9 +31,9 @@ namespace BRISANEX
             // Enter in the command box triggers btnOK.
             AcceptButton = btnOK;
 
-            // The main form arrives through Tag (a menu row hands on its text instead). Without it
-            // fmain stays null, and the commands that need it only close this form.
-            if (this.Tag != null) fmain = this.Tag as frmMain;
+            // The main form arrives through Tag. Without it fmain stays null, and the commands
+            // that need it only close this form.
+            if (this.Tag != null) fmain = (frmMain)this.Tag;
 
             // The suggestion list only helps typing. A command also needs a case in btnOK_Click,
             // and a name added there is not suggested unless it is added here too.

@@ -44,9 +44,7 @@ namespace BRISANEX.Tests
         {
             Ui.Reset();
             Ui.Answer(answers);
-            Thread ui = (Thread)typeof(Ui).GetField("thread", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             Ui.Run(() => Find(M.mainMenu.Items, "EXIT").PerformClick());
-            ui.Join(3000);
             Assert.True(M.IsDisposed, Ui.Messages);
         }
 
@@ -109,7 +107,7 @@ namespace BRISANEX.Tests
                 + "update \"POSONFORM\" set \"POS_VIEW\" = 0 where \"FORMNAME\" in ('frmConfig', 'VTHH')");
             Ui.Run(() => M.LoadMenu());
             Assert.False(Item("frmQL_BIENHT").Available);
-            Assert.False(Ui.Run(() => ((ToolStripMenuItem)Item("HETHONG")).DropDownItems[7].Available));
+            Assert.False(Ui.Run(() => ((ToolStripMenuItem)Item("HETHONG")).DropDownItems[6].Available));
             Assert.True(Ui.Run(() => ((ToolStripMenuItem)Item("HETHONG")).DropDownItems[2].Available));
             Assert.False(Item("TSCD").Available);
             Assert.True(Item("frmConfig").Available);
@@ -330,10 +328,10 @@ namespace BRISANEX.Tests
         public void CreateConnectionListsTheUnitDatabasesOfTheSystemDatabaseAndHandsTheChoiceOn()
         {
             Session.Start();
-            Click("frmCreateConnection");
-            frmCreateConnection form = Child<frmCreateConnection>();
+            // Nothing here opens the dialog: this plays its caller elsewhere in the larger program.
             string chosen = null;
-            form.setValue = (db, server, port) => chosen = db + "@" + server + ":" + port;
+            frmCreateConnection form = Ui.Run(() => new frmCreateConnection { setValue = (db, server, port) => chosen = db + "@" + server + ":" + port });
+            Ui.Run(() => form.Show(M));
             ComboBox list = Ui.Run(() => Ui.Find<ComboBox>(form, "cbbDatabase"));
             Ui.Run(() =>
             {
@@ -348,7 +346,7 @@ namespace BRISANEX.Tests
             Ui.Run(() => { list.SelectedIndex = 0; Ui.Find<Button>(form, "btnOk").PerformClick(); });
             Ui.Pump();
             Assert.Equal(names[0] + "@" + TestDb.Server + ":" + TestDb.Port, chosen);
-            Assert.Null(Child<frmCreateConnection>());
+            Assert.True(Ui.Run(() => form.IsDisposed));
         }
     }
 }
