@@ -211,6 +211,30 @@ namespace BRISANEX
 			}
 		}		
 		#endregion		
+		#region MO FORM
+		// A node opens its form the way the main menu's item of the same MENUS row does
+		// (frmMain.MenuItem_Click): the form name and its open type are items 0 and 3 of its Tag.
+		// A group only opens or closes.
+		private void openNodeForm(TreeNode node)
+		{
+			ArrayList arrTag = (ArrayList)node.Tag;
+			if (arrTag[0].ToString().StartsWith("frm"))
+			{
+				((BRISANEX.frmMain)this.ParentForm).OpenFormByName(arrTag[0].ToString(), arrTag[3].ToString());
+			}
+		}
+		private void tviewNghiepvu_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+		{
+			openNodeForm(e.Node);
+		}
+		private void tviewNghiepvu_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter && this.tviewNghiepvu.SelectedNode != null)
+			{
+				openNodeForm(this.tviewNghiepvu.SelectedNode);
+			}
+		}
+		#endregion
 		#region RESIZE SPLITCONTAINER
 		private void SplitContainer1_SplitterMoved(object sender, System.Windows.Forms.SplitterEventArgs e)
 		{
@@ -507,6 +531,8 @@ namespace BRISANEX
 			this.tviewNghiepvu.ShowLines = false;
 			this.tviewNghiepvu.Size = new System.Drawing.Size(231, 234);
 			this.tviewNghiepvu.TabIndex = 49;
+			this.tviewNghiepvu.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.tviewNghiepvu_NodeMouseClick);
+			this.tviewNghiepvu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tviewNghiepvu_KeyDown);
 			// 
 			// ifS2008_Label1
 			// 

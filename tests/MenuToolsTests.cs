@@ -254,13 +254,22 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J22_VerticalMenuOpensWithTheRightsFilteredTree()
+        public void J22_VerticalMenuShowsTheRightsFilteredTreeAndANodeOpensItsForm()
         {
             Session.Start();
             TestDb.Exec(TestDb.Unit, "update \"POSONFORM\" set \"POS_VIEW\" = -1 where \"FORMNAME\" = 'TSCD'");
             Ui.Run(() => Session.Main.LoadMenu());
             frmVerticalMenu frm = FromMenu<frmVerticalMenu>("frmVerticalMenu");
             Assert.Equal("VTHH:LietkeCtu_VTHH", Ui.Run(() => string.Join(",", frm.tviewNghiepvu.Nodes.Cast<TreeNode>().Select(n => n.Name + ":" + string.Join(" ", n.Nodes.Cast<TreeNode>().Select(c => c.Name))))));
+            // A node opens its form as the main menu's item does; a group node only opens or closes.
+            TestDb.Exec(TestDb.Unit, "update \"MENUS\" set \"PARENT\" = 'VTHH' where \"MA_MENU\" = 'frmChangePass'");
+            Ui.Run(() => { Session.Main.LoadMenu(); frm.loadTviewNghiepvu(); });
+            MethodInfo click = typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Ui.Run(() => click.Invoke(frm.tviewNghiepvu, new object[] { new TreeNodeMouseClickEventArgs(frm.tviewNghiepvu.Nodes["VTHH"], MouseButtons.Left, 1, 0, 0) }));
+            Ui.Run(() => click.Invoke(frm.tviewNghiepvu, new object[] { new TreeNodeMouseClickEventArgs(frm.tviewNghiepvu.Nodes["VTHH"].Nodes["frmChangePass"], MouseButtons.Left, 1, 0, 0) }));
+            Ui.Pump();
+            Assert.Equal("frmChangePass", Ui.Run(() => string.Join(",", Session.Main.MdiChildren.Select(f => f.Name).Where(n => n != "frmVerticalMenu"))));
+            Assert.Equal("", Ui.Messages);
         }
 
         [Fact]
