@@ -159,6 +159,15 @@ namespace BRISANEX.Tests
             Assert.Equal(2, Ui.Run(() => dgr.Rows.Count));
             Assert.Equal("Bạn có muốn khôi phục mật khẩu người dùng này về mặc định \"123456\" không?\n|Khôi phục mật khẩu thành công\n|"
                 + "Việc xóa các bản ghi này đồng nghĩa với mọi thông tin liên quan cũng bị hủy theo.\nBạn có thực sự muốn xóa không?", Ui.Messages);
+            // The last row: the row that is then current is shown.
+            SelectUser(dgr, "6");
+            Ui.Reset();
+            Ui.Answer("Yes");
+            Ui.Run(() => tb.tbbtnDel.PerformClick());
+            Ui.Pump();
+            Assert.Equal("2", Q("select string_agg(\"USER_ID\", ' ') from \"USERS\""));
+            Assert.Equal("Việc xóa các bản ghi này đồng nghĩa với mọi thông tin liên quan cũng bị hủy theo.\nBạn có thực sự muốn xóa không?", Ui.Messages);
+            Assert.Equal("2", Ui.Run(() => F<TextBox>(f, "txtUSERS__USER_ID").Text));
 
             Ui.Run(() => tb.tbbtnPrint.PerformClick());
             Assert.True(Ui.Run(() => Session.Main.MdiChildren.OfType<frmUserPosGroup>().Any()));
@@ -341,15 +350,17 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void ReportRightsOfTheGroupBeingEditedAreTickedAndSaved()
+        public void ReportRightsOfThePickedGroupAreTickedAndSaved()
         {
             Session.Start();
             TestDb.Exec(TestDb.Unit, "insert into \"POS_GROUP\" values (4, 'Ke toan'); insert into \"POS_ON_REPORT\" values ('BCTC_B02', 4, 1)");
+            Ui.Run(() => Session.Main.OpenFormByName("frmPOS_ON_REPORT"));
+            Ui.Pump();
+            Assert.Equal("Hãy chọn một nhóm quyền trong cửa sổ Nhóm quyền.", Ui.Messages);
+            Assert.Empty(Ui.Run(() => Session.Main.MdiChildren.OfType<frmPOS_ON_REPORT>().ToList()));
             frmGroupPos g = Session.OpenForm<frmGroupPos>();
             TreeView tq = F<TreeView>(g, "tviewQuyen");
             Ui.Run(() => tq.SelectedNode = tq.Nodes["4"]);
-            WhenOpen<frmGroupPos_update>(d => d.Close());
-            Click(g, "tbbtnEdit");
             Ui.Reset();
             frmPOS_ON_REPORT f = Session.OpenForm<frmPOS_ON_REPORT>();
             TreeView tm = F<TreeView>(f, "tviewMain"), tc = F<TreeView>(f, "tviewChild");

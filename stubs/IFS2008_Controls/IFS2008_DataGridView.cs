@@ -109,9 +109,26 @@ namespace IFS2008_Controls
         /// <summary>Mono enters a row of a bound list while removing it (its index past the list's end): that row is not entered.</summary>
         protected override void OnRowEnter(DataGridViewCellEventArgs e)
         {
-            if (DataSource != null && BindingContext != null && e.RowIndex >= BindingContext[DataSource, DataMember].Count)
+            if (IsRemovedRow(e.RowIndex))
                 return;
             base.OnRowEnter(e);
+        }
+
+        /// <summary>Mono makes another cell current while removing such a row, the row still selected: it is
+        /// deselected first, so the form reads the row that is now current.</summary>
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            foreach (DataGridViewCell cell in new ArrayList(SelectedCells))
+            {
+                if (IsRemovedRow(cell.RowIndex) && !Rows[cell.RowIndex].IsNewRow)
+                    cell.Selected = false;
+            }
+            base.OnCurrentCellChanged(e);
+        }
+
+        private bool IsRemovedRow(int rowIndex)
+        {
+            return DataSource != null && BindingContext != null && rowIndex >= BindingContext[DataSource, DataMember].Count;
         }
 
         /// <summary>Mono's check box cell shows only bool and CheckState values: a value equal to the column's
