@@ -10,7 +10,8 @@ namespace BRISANEX
 {
     /// <summary>
     /// Bổ xung thông tin in: hosts the payment-form user control of m_tyreport (C2-03, C3-02, C2-06 or
-    /// the voucher list) and hands it the listing: its rows (tbNO, tbCO), its number, the header saved
+    /// the voucher list) and hands it the listing: its rows (tbNO, tbCO), its number, the total of its
+    /// payments in words (C2-03 and C3-02, in the reading of Dichso.isNgonNguMB), the header saved
     /// for it in CTKT_BX (MA_CTU = the form's Mabangke code, MA_LOAI_CTU = the listing number) and the
     /// unit's row of DONVI. The control saves the header, opens the preview and closes this form.
     /// </summary>
@@ -46,6 +47,7 @@ namespace BRISANEX
                     UC_GiayDeNghiThanhToanTamUngC203 c203 = new UC_GiayDeNghiThanhToanTamUngC203();
                     c203.maCTKT = mabangke.giaydenghithanhtoanTU_C203;
                     c203.m_soBangKe = m_soBangKe;
+                    c203.TONGTIENCHU = GetTongTienChu();
                     c203.tbNO = tbNO;
                     c203.tbCO = tbCO;
                     c203.dtNgayCCSDTU = dtNgayCCSDTU;
@@ -60,6 +62,7 @@ namespace BRISANEX
                     UC_GiayDeNghiThanhToanTamUngC302 c302 = new UC_GiayDeNghiThanhToanTamUngC302();
                     c302.maCTKT = mabangke.giaydenghithanhtoanTU_C302;
                     c302.m_soBangKe = m_soBangKe;
+                    c302.TONGTIENCHU = GetTongTienChu();
                     c302.tbNO = tbNO;
                     c302.tbCO = tbCO;
                     c302.dtNgayCCSDTU = dtNgayCCSDTU;
@@ -100,6 +103,13 @@ namespace BRISANEX
                 uc.Dock = DockStyle.Fill;
                 this.Controls.Add(uc);
             }
+        }
+
+        /// <summary>The listing's payments (SO_TIEN of tbNO) in words, as the C2-03 and C3-02 requests print them.</summary>
+        private string GetTongTienChu()
+        {
+            object tong = tbNO.Compute("Sum(SO_TIEN)", "");
+            return tong == DBNull.Value ? "" : Dichso.DocSo(Convert.ToDecimal(tong));
         }
 
         /// <summary>The header saved earlier for this form (maCTKT) and this listing.</summary>

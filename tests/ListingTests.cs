@@ -318,6 +318,37 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
+        public void J32_PaymentRequestsReadTheTotalInWordsInTheChosenReading()
+        {
+            // PC01 3 000 000 and PC02 made 1 105 000: 4 105 000 in all.
+            TestDb.Exec(TestDb.Unit, "update \"SLGOC\" set \"SO_TIEN\" = 1105000 where \"PR_KEY\" = 5");
+            Listing("1", "28/02/2026", 4, 5);
+            frmSLGOC f = FromMenu();
+            ToTab3(f);
+
+            Check(f, "rd_Giay_DNTTTU_C203");
+            Click(f, "tbnXem");
+            UC_GiayDeNghiThanhToanTamUngC203 c203 = Ui.Run(() => WaitFor<frmBX>().Controls.OfType<UC_GiayDeNghiThanhToanTamUngC203>().Single());
+            string words = "Bốn triệu một trăm linh năm nghìn đồng";
+            Assert.Equal(words, Ui.Run(() => c203.txtTongTien.Text));
+            ClickModal(c203, "btnXem");
+            Assert.Contains("SOTIENCHU = " + words + Environment.NewLine, Preview().Item1);
+            Assert.Contains("SOTIENCHU = " + words + Environment.NewLine, Preview().Item1);
+
+            // The southern reading, chosen in Tham số hệ thống and read again as after its save.
+            TestDb.Exec(TestDb.Unit, "update \"BIEN_HT\" set \"GIA_TRI\" = 'False' where \"TEN_BIEN\" = 'SUDUNG_NNMIENBAC'");
+            Dichso.GetNgonNguMB();
+            Check(f, "rd_Giay_DNTTTU_C302");
+            Click(f, "tbnXem");
+            UC_GiayDeNghiThanhToanTamUngC302 c302 = Ui.Run(() => WaitFor<frmBX>().Controls.OfType<UC_GiayDeNghiThanhToanTamUngC302>().Single());
+            words = "Bốn triệu một trăm lẻ năm ngàn đồng";
+            Assert.Equal(words, Ui.Run(() => c302.txtTongTien.Text));
+            ClickModal(c302, "btnXem");
+            Assert.Contains("SOTIENCHU = " + words + Environment.NewLine, Preview().Item1);
+            Assert.Contains("SOTIENCHU = " + words + Environment.NewLine, Preview().Item1);
+        }
+
+        [Fact]
         public void OpeningBalanceListingFiltersBySubItemAndIsListedFromSODU_DKY()
         {
             TestDb.Exec(TestDb.Unit, "insert into \"SODU_DKY\" (\"UNIQUEID\", \"NAM\", \"MA_TK\", \"NO_DKY\", \"MA_NVU\", \"MA_NVON\", \"MA_CHUONG\", \"MA_LOAIKHOAN\", \"MA_KMCP\") values "
