@@ -124,6 +124,7 @@ namespace BRISANEX
             this.bttHuybo.Text = "&Hủy bỏ";
             this.bttHuybo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.bttHuybo.UseVisualStyleBackColor = true;
+            this.bttHuybo.Click += new System.EventHandler(this.bttHuybo_Click);
             // 
             // frmUpdateBCCTTUHCM
             // 

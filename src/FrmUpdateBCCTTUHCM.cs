@@ -90,5 +90,9 @@ namespace BRISANEX
             // succeeded.
             Application.Exit();
         }
+        private void bttHuybo_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }

@@ -83,13 +83,13 @@ namespace BRISANEX
             {
                 try
                 {
-                    // The count reads every page, so a damaged page header fails the query. Only
-                    // that error marks the table; any other failure is ignored.
+                    // The count reads every page, so a damaged page fails the query ("invalid page
+                    // ..." in every version). Only that error marks the table; others are ignored.
                     UD.UpdateBySql(" select count('') from \"" + rows[0].ToString().Replace("\"", "\"\"") + "\"");
                 }
                 catch (Exception exx)
                 {
-                    if (exx.ToString().Contains("invalid page header in block") == true)
+                    if (exx.ToString().Contains("invalid page") == true)
                     {
                         listtableLoi.Add(rows[0].ToString());
                     }
@@ -105,7 +105,7 @@ namespace BRISANEX
                     }
                     catch (Exception exx)
                     {
-                        if (exx.ToString().Contains("invalid page header in block") == true)
+                        if (exx.ToString().Contains("invalid page") == true)
                         {
                             listtableLoi.Add(rows[0].ToString());
                         }

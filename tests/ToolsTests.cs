@@ -252,12 +252,32 @@ namespace BRISANEX.Tests
             Assert.Contains("Command Invalid.", Ui.Messages);
         }
         [Fact]
-        public void J37_ScanOfTheUnitDatabaseFindsNoDamagedPages()
+        public void J37_DamagedPageIsFoundAndRepairedThenTheScanFindsNone()
         {
             Open();
-            frmMaintain form = Tray<frmMaintain>("trayMaintainDB");
-            Ui.Run(() => Ui.Find<Button>(form, "btnScan").PerformClick());
-            Assert.Equal(" Không tìm thấy lỗi block ", Ui.Messages);
+            // A file copy of the unit database, its CTKT page 0 overwritten before anything reads it.
+            string db = TestDb.Unit + "_BAD";
+            Npgsql.NpgsqlConnection.ClearAllPools();
+            TestDb.Exec("postgres", "create database \"" + db + "\" template \"" + TestDb.Unit + "\" strategy file_copy");
+            try
+            {
+                string file = TestDb.Scalar(db, "select current_setting('data_directory') || '/' || pg_relation_filepath('\"CTKT\"')");
+                using (FileStream data = File.OpenWrite(file)) data.Write(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 }, 0, 12);
+                new IFS2008_DataAccess.CUpdateData(TestDb.ConSys).Update("DM_DB", new System.Collections.Hashtable { { "TEN_DB", db } }, "");
+                frmMaintain form = Tray<frmMaintain>("trayMaintainDB");
+                Ui.Answer("OK", "Yes");
+                Ui.Run(() => Ui.Find<Button>(form, "btnScan").PerformClick());
+                Assert.Equal(" Có 1 lỗi block \n| Bạn có muốn xử lý các lỗi này \n| Đã xử lý xong ", Ui.Messages);
+                Assert.Contains("PERFORM count('') from \"CTKT\";", TestDb.Scalar(db, "select prosrc from pg_proc where proname = 'fixblocktable'"));
+                Assert.Equal("0", TestDb.Scalar(db, "select count(*) from \"CTKT\""));
+                Ui.Reset();
+                Ui.Run(() => Ui.Find<Button>(form, "btnScan").PerformClick());
+                Assert.Equal(" Không tìm thấy lỗi block ", Ui.Messages);
+            }
+            finally
+            {
+                TestDb.Exec("postgres", "drop database \"" + db + "\" with (force)");
+            }
         }
 
         [Fact]
@@ -366,6 +386,18 @@ namespace BRISANEX.Tests
             {
                 Assert.Equal(File.ReadAllText(Path.Combine(Path.GetDirectoryName(file), "MELREFEN", Path.GetFileName(file))), File.ReadAllText(file));
             }
+        }
+
+        [Fact]
+        public void J42_CancelClosesTheDialogWithoutCopying()
+        {
+            Start();
+            string[] standard = { Application.StartupPath + "/Rpt/CT2007/PhieuThu.rpt", Application.StartupPath + "/UpdateData/CongthucBC/QD19_Dang/CongthucBC.xml" };
+            foreach (string file in standard) File.WriteAllText(file, "standard");
+            frmUpdateBCCTTUHCM form = Session.OpenForm<frmUpdateBCCTTUHCM>();
+            Ui.Run(() => Ui.Find<Button>(form, "bttHuybo").PerformClick());
+            Assert.False(IsOpen<frmUpdateBCCTTUHCM>());
+            foreach (string file in standard) Assert.Equal("standard", File.ReadAllText(file));
         }
     }
 }
