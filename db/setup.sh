@@ -73,6 +73,8 @@ sed -i -E "s/^#?port = [0-9]+/port = $PORT/" "$conf"
 sed -i -E "s/^#?listen_addresses = '[^']*'/listen_addresses = '127.0.0.1'/" "$conf"
 sed -i -E "s/^#?logging_collector = (on|off)/logging_collector = on/" "$conf"
 sed -i -E "s/^#?log_directory = '[^']*'/log_directory = 'pg_log'/" "$conf"
+# Dates the program writes as text are day/month/year, as the regional settings it sets (Program.Main).
+sed -i -E "s/^#?datestyle = '[^']*'/datestyle = 'iso, dmy'/" "$conf"
 sed -i 's/\r*$/\r/' "$conf"
 cat > "$DATA/pg_hba.conf" <<'EOF'
 # TYPE  DATABASE     USER  ADDRESS        METHOD

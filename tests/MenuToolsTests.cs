@@ -281,7 +281,7 @@ namespace BRISANEX.Tests
         }
 
         /// <summary>Lists the vouchers of a type between two dates (blank: no bound) and numbers them prefix + start (width digits) + suffix.</summary>
-        static void Renumber(string maCtu, string from, string to, string prefix, int start, int width, string suffix)
+        static frmDanhSoChungTu Renumber(string maCtu, string from, string to, string prefix, int start, int width, string suffix)
         {
             frmDanhSoChungTu frm = FromMenu<frmDanhSoChungTu>("frmDanhSoChungTu");
             Ui.Run(() =>
@@ -304,13 +304,16 @@ namespace BRISANEX.Tests
             Click(frm, "btThuchien");
             for (int i = 0; i < 300 && Ui.Run(() => grid() != Field(frm, "dtChungTu")); i++) Ui.Pump(100);
             Assert.True(Ui.Messages == "", Ui.Messages);
+            return frm;
         }
 
         [Fact]
         public void J24_ThreeReceiptsAreRenumberedInCTKTAndSLGOC()
         {
             Session.Start();
-            Renumber("PT", "01/01/2026", "31/12/2026", "PT", 1, 3, "");
+            frmDanhSoChungTu frm = Renumber("PT", "01/01/2026", "31/12/2026", "PT", 1, 3, "");
+            // The grid shows the dates day/month/year, as the regional settings the program sets.
+            Assert.Equal("05/01/2026 20/01/2026 03/02/2026", Ui.Run(() => string.Join(" ", ((DataTable)Field(frm, "dtChungTu")).Rows.Cast<DataRow>().Select(r => r["ngaychungtu"]))));
             Assert.Equal("PT001,PT002,PT003", TestDb.Scalar(TestDb.Unit, "select string_agg(\"SO_CTU\", ',' order by \"PR_KEY\") from \"CTKT\" where \"MA_CTU\" = 'PT'"));
             Assert.Equal("PT001,PT002,PT003", TestDb.Scalar(TestDb.Unit, "select string_agg(\"SO_CTU\", ',' order by \"CTKT_ID\") from \"SLGOC\" where \"MA_CTU\" = 'PT'"));
             Assert.Equal("PC01", TestDb.Scalar(TestDb.Unit, "select \"SO_CTU\" from \"CTKT\" where \"PR_KEY\" = 4"));
