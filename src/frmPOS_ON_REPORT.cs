@@ -34,19 +34,20 @@ namespace BRISANEX
 
         private void frmPOS_ON_REPORT_Load(object sender, EventArgs e)
         {
-            string SqlDmBaocao = "SELECT \"KEY\", \"PARENT\", \"LEVEL\", \"MA_BIEU\", \"SORTINDEX\", \"TEN_BIEU\", \"PICTURE\", \"NOPROTECT\", \"HIDDEN\", \"MAU_SO\", \"TITLE\" FROM \"DM_BAOCAO\" WHERE 1=1";
-            dtDM_Baocao = m_getData.GetDataTableBySql(SqlDmBaocao);
-            dtDM_Baocao.TableName = "dmBaocao";
-            loadTViewMain();
-            setEditState(false);
             // The group is the one picked in the open permission-group window (frmGroupPos).
             foreach (frmGroupPos fgpos in MdiParent.MdiChildren.OfType<frmGroupPos>().Where(f => f.tviewQuyen.SelectedNode != null)) { maNhomQuyen = fgpos.tviewQuyen.SelectedNode.Name; tenNhomQuyen = fgpos.tviewQuyen.SelectedNode.Text; }
+            // Without one the form closes before it reads anything.
             if (maNhomQuyen == "")
             {
                 alert.showDialog("Hãy chọn một nhóm quyền trong cửa sổ Nhóm quyền.", alertStyle.warning);
                 BeginInvoke(new MethodInvoker(Close));
                 return;
             }
+            string SqlDmBaocao = "SELECT \"KEY\", \"PARENT\", \"LEVEL\", \"MA_BIEU\", \"SORTINDEX\", \"TEN_BIEU\", \"PICTURE\", \"NOPROTECT\", \"HIDDEN\", \"MAU_SO\", \"TITLE\" FROM \"DM_BAOCAO\" WHERE 1=1";
+            dtDM_Baocao = m_getData.GetDataTableBySql(SqlDmBaocao);
+            dtDM_Baocao.TableName = "dmBaocao";
+            loadTViewMain();
+            setEditState(false);
             // Removes the icons the designer gave tviewChild, leaving only checkboxes.
             tviewChild.ImageList = null;
             loadDsBaocao();

@@ -100,6 +100,14 @@ namespace BRISANEX.Tests
             return Rows(f, "dgr_Rut");
         }
 
+        /// <summary>Tab 3: the payment form chosen by its radio button, printed with "In": the control frmBX hosts.</summary>
+        static T PrintForm<T>(frmSLGOC f, string radio) where T : Control
+        {
+            Check(f, radio);
+            Click(f, "tbnXem");
+            return Ui.Run(() => WaitFor<frmBX>().Controls.OfType<T>().Single());
+        }
+
         static T WaitFor<T>() where T : Form
         {
             for (int t = 0; t < 50; t++)
@@ -275,10 +283,7 @@ namespace BRISANEX.Tests
             frmSLGOC f = FromMenu();
             ToTab3(f);
 
-            Check(f, "rd_Giay_DNTTTU_C203");
-            Click(f, "tbnXem");
-            frmBX bx = WaitFor<frmBX>();
-            UC_GiayDeNghiThanhToanTamUngC203 c203 = Ui.Run(() => bx.Controls.OfType<UC_GiayDeNghiThanhToanTamUngC203>().Single());
+            UC_GiayDeNghiThanhToanTamUngC203 c203 = PrintForm<UC_GiayDeNghiThanhToanTamUngC203>(f, "rd_Giay_DNTTTU_C203");
             Assert.Equal("28/02/2026 1", Ui.Run(() => c203.dtNGAYCANCUTAMUNG.Text + " " + c203.txtMACAPNS.Text));
             Ui.Run(() => { c203.txtMAKHOBAC.Text = "0011"; c203.txtNOIKY.Text = "Hà Nội"; });
             ClickModal(c203, "btnXem");
@@ -291,9 +296,7 @@ namespace BRISANEX.Tests
             Assert.Equal(7000000m, Sum(bangKe.Item2, "PR_KEY > 0"));
             Assert.Equal("0011", Sql("select \"MA_KHOBAC\" from \"CTKT_BX\" where \"MA_CTU\" = 'BK1' and \"MA_LOAI_CTU\" = '1'"));
 
-            Check(f, "rd_Giay_DNTTTU_C302");
-            Click(f, "tbnXem");
-            UC_GiayDeNghiThanhToanTamUngC302 c302 = Ui.Run(() => WaitFor<frmBX>().Controls.OfType<UC_GiayDeNghiThanhToanTamUngC302>().Single());
+            UC_GiayDeNghiThanhToanTamUngC302 c302 = PrintForm<UC_GiayDeNghiThanhToanTamUngC302>(f, "rd_Giay_DNTTTU_C302");
             Ui.Run(() => c302.txtTAIVANBANSO.Text = "VB-7");
             ClickModal(c302, "btnXem");
             Assert.Contains("CANCUTAMUNGCHINGANSACH = VB-7", Preview().Item1);
@@ -326,9 +329,7 @@ namespace BRISANEX.Tests
             frmSLGOC f = FromMenu();
             ToTab3(f);
 
-            Check(f, "rd_Giay_DNTTTU_C203");
-            Click(f, "tbnXem");
-            UC_GiayDeNghiThanhToanTamUngC203 c203 = Ui.Run(() => WaitFor<frmBX>().Controls.OfType<UC_GiayDeNghiThanhToanTamUngC203>().Single());
+            UC_GiayDeNghiThanhToanTamUngC203 c203 = PrintForm<UC_GiayDeNghiThanhToanTamUngC203>(f, "rd_Giay_DNTTTU_C203");
             string words = "Bốn triệu một trăm linh năm nghìn đồng";
             Assert.Equal(words, Ui.Run(() => c203.txtTongTien.Text));
             ClickModal(c203, "btnXem");
@@ -338,9 +339,7 @@ namespace BRISANEX.Tests
             // The southern reading, chosen in Tham số hệ thống and read again as after its save.
             TestDb.Exec(TestDb.Unit, "update \"BIEN_HT\" set \"GIA_TRI\" = 'False' where \"TEN_BIEN\" = 'SUDUNG_NNMIENBAC'");
             Dichso.GetNgonNguMB();
-            Check(f, "rd_Giay_DNTTTU_C302");
-            Click(f, "tbnXem");
-            UC_GiayDeNghiThanhToanTamUngC302 c302 = Ui.Run(() => WaitFor<frmBX>().Controls.OfType<UC_GiayDeNghiThanhToanTamUngC302>().Single());
+            UC_GiayDeNghiThanhToanTamUngC302 c302 = PrintForm<UC_GiayDeNghiThanhToanTamUngC302>(f, "rd_Giay_DNTTTU_C302");
             words = "Bốn triệu một trăm lẻ năm ngàn đồng";
             Assert.Equal(words, Ui.Run(() => c302.txtTongTien.Text));
             ClickModal(c302, "btnXem");

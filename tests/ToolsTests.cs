@@ -372,13 +372,20 @@ namespace BRISANEX.Tests
             Assert.Equal("PN01:700000:C", Rows("select \"SO_CTU\" || ':' || \"SO_TIEN\"::bigint || ':' || \"NO_CO\" from \"SLGOC\" where \"CTNX_ID\" = 1"));
         }
 
+        /// <summary>The special-unit update from its menu item, the two standard files it overwrites marked "standard" first.</summary>
+        static frmUpdateBCCTTUHCM OpenSpecialUnitUpdate(out string[] standard)
+        {
+            Start();
+            standard = new[] { Application.StartupPath + "/Rpt/CT2007/PhieuThu.rpt", Application.StartupPath + "/UpdateData/CongthucBC/QD19_Dang/CongthucBC.xml" };
+            foreach (string file in standard) File.WriteAllText(file, "standard");
+            return Session.OpenForm<frmUpdateBCCTTUHCM>();
+        }
+
         [Fact]
         public void J42_SpecialUnitReportFilesAreCopiedOverTheStandardOnes()
         {
-            Start();
-            string[] standard = { Application.StartupPath + "/Rpt/CT2007/PhieuThu.rpt", Application.StartupPath + "/UpdateData/CongthucBC/QD19_Dang/CongthucBC.xml" };
-            foreach (string file in standard) File.WriteAllText(file, "standard");
-            frmUpdateBCCTTUHCM form = Session.OpenForm<frmUpdateBCCTTUHCM>();
+            string[] standard;
+            frmUpdateBCCTTUHCM form = OpenSpecialUnitUpdate(out standard);
             // The command ends the program: the exit question is answered No.
             Ui.Answer("No");
             Ui.Run(() => Ui.Find<Button>(form, "bttThuchien").PerformClick());
@@ -391,10 +398,8 @@ namespace BRISANEX.Tests
         [Fact]
         public void J42_CancelClosesTheDialogWithoutCopying()
         {
-            Start();
-            string[] standard = { Application.StartupPath + "/Rpt/CT2007/PhieuThu.rpt", Application.StartupPath + "/UpdateData/CongthucBC/QD19_Dang/CongthucBC.xml" };
-            foreach (string file in standard) File.WriteAllText(file, "standard");
-            frmUpdateBCCTTUHCM form = Session.OpenForm<frmUpdateBCCTTUHCM>();
+            string[] standard;
+            frmUpdateBCCTTUHCM form = OpenSpecialUnitUpdate(out standard);
             Ui.Run(() => Ui.Find<Button>(form, "bttHuybo").PerformClick());
             Assert.False(IsOpen<frmUpdateBCCTTUHCM>());
             foreach (string file in standard) Assert.Equal("standard", File.ReadAllText(file));
