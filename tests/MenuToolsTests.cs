@@ -228,11 +228,12 @@ namespace BRISANEX.Tests
         [Fact]
         public void J21_ColumnTitleSavedIsReadBackByCreateDtHeaderDgr()
         {
+            frmMain main = StartAsDev();
             string file = frmMain.m_strHeaderDgrFile;
             string saved = File.ReadAllText(file);
             try
             {
-                Click(StartAsDev(), "tbbtnColHeader");
+                Click(main, "tbbtnColHeader");
                 frmHeaderDgrManage frm = Ui.Run(() => Session.Main.MdiChildren.OfType<frmHeaderDgrManage>().First());
                 Ui.Reset();
                 Ui.Run(() =>
