@@ -332,6 +332,7 @@ namespace BRISANEX.Tests
             UC_GiayDeNghiThanhToanTamUngC203 c203 = PrintForm<UC_GiayDeNghiThanhToanTamUngC203>(f, "rd_Giay_DNTTTU_C203");
             string words = "Bốn triệu một trăm linh năm nghìn đồng";
             Assert.Equal(words, Ui.Run(() => c203.txtTongTien.Text));
+            // "Xem" opens two previews in turn, the request and its voucher list: each prints the words.
             ClickModal(c203, "btnXem");
             Assert.Contains("SOTIENCHU = " + words + Environment.NewLine, Preview().Item1);
             Assert.Contains("SOTIENCHU = " + words + Environment.NewLine, Preview().Item1);

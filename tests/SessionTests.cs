@@ -39,7 +39,7 @@ namespace BRISANEX.Tests
             Ui.Pump();
         }
 
-        /// <summary>Exit from the menu; a confirmed exit ends the form thread's loop (Application.ExitThread), so the next step starts a new one.</summary>
+        /// <summary>Exit from the menu; a confirmed exit ends the form thread's loop (Application.ExitThread), and that thread runs its loop again.</summary>
         static void Exit(params string[] answers)
         {
             Ui.Reset();
