@@ -212,16 +212,38 @@ namespace BRISANEX
 		}		
 		#endregion		
 		#region MO FORM
-		// A node opens its form the way the main menu's item of the same MENUS row does
-		// (frmMain.MenuItem_Click): the form name and its open type are items 0 and 3 of its Tag.
+		// A node does what the main menu's item of the same MENUS row does (frmMain.MenuItem_Click),
+		// forms and commands alike: LoadMenu names that item after the row's MA_MENU, the node's Name.
 		// A group only opens or closes.
 		private void openNodeForm(TreeNode node)
 		{
-			ArrayList arrTag = (ArrayList)node.Tag;
-			if (arrTag[0].ToString().StartsWith("frm"))
+			ToolStripMenuItem item = findMenuItem(((BRISANEX.frmMain)this.ParentForm).mainMenu.Items, node.Name);
+			if (node.Nodes.Count == 0 && item != null)
 			{
-				((BRISANEX.frmMain)this.ParentForm).OpenFormByName(arrTag[0].ToString(), arrTag[3].ToString());
+				item.PerformClick();
 			}
+		}
+		// Mono's Items.Find does not search the drop-downs, so the items are walked.
+		private static ToolStripMenuItem findMenuItem(ToolStripItemCollection items, string name)
+		{
+			foreach (ToolStripItem item in items)
+			{
+				ToolStripMenuItem menuItem = item as ToolStripMenuItem;
+				if (menuItem == null)
+				{
+					continue;
+				}
+				if (menuItem.Name == name)
+				{
+					return menuItem;
+				}
+				ToolStripMenuItem found = findMenuItem(menuItem.DropDownItems, name);
+				if (found != null)
+				{
+					return found;
+				}
+			}
+			return null;
 		}
 		private void tviewNghiepvu_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
 		{

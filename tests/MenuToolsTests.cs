@@ -255,17 +255,22 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J22_VerticalMenuShowsTheRightsFilteredTreeAndANodeOpensItsForm()
+        public void J22_VerticalMenuShowsTheRightsFilteredTreeAndANodeDoesWhatItsMenuItemDoes()
         {
             Session.Start();
             TestDb.Exec(TestDb.Unit, "update \"POSONFORM\" set \"POS_VIEW\" = -1 where \"FORMNAME\" = 'TSCD'");
             Ui.Run(() => Session.Main.LoadMenu());
             frmVerticalMenu frm = FromMenu<frmVerticalMenu>("frmVerticalMenu");
             Assert.Equal("VTHH:LietkeCtu_VTHH", Ui.Run(() => string.Join(",", frm.tviewNghiepvu.Nodes.Cast<TreeNode>().Select(n => n.Name + ":" + string.Join(" ", n.Nodes.Cast<TreeNode>().Select(c => c.Name))))));
-            // A node opens its form as the main menu's item does; a group node only opens or closes.
+            // A command row runs as its main menu item does: the listing answers when its worker ends.
+            MethodInfo click = typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Ui.Run(() => click.Invoke(frm.tviewNghiepvu, new object[] { new TreeNodeMouseClickEventArgs(frm.tviewNghiepvu.Nodes["VTHH"].Nodes["LietkeCtu_VTHH"], MouseButtons.Left, 1, 0, 0) }));
+            for (int i = 0; i < 100 && Ui.Messages == ""; i++) Ui.Pump(200);
+            Assert.Equal("Đã hoàn thành quá trình liệt kê CTừ kế toán - VTHH", Ui.Messages);
+            Ui.Reset();
+            // A form row opens its form; a group node only opens or closes.
             TestDb.Exec(TestDb.Unit, "update \"MENUS\" set \"PARENT\" = 'VTHH' where \"MA_MENU\" = 'frmChangePass'");
             Ui.Run(() => { Session.Main.LoadMenu(); frm.loadTviewNghiepvu(); });
-            MethodInfo click = typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
             Ui.Run(() => click.Invoke(frm.tviewNghiepvu, new object[] { new TreeNodeMouseClickEventArgs(frm.tviewNghiepvu.Nodes["VTHH"], MouseButtons.Left, 1, 0, 0) }));
             Ui.Run(() => click.Invoke(frm.tviewNghiepvu, new object[] { new TreeNodeMouseClickEventArgs(frm.tviewNghiepvu.Nodes["VTHH"].Nodes["frmChangePass"], MouseButtons.Left, 1, 0, 0) }));
             Ui.Pump();
