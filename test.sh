@@ -7,4 +7,5 @@ db/setup.sh
 dotnet build tests/IMAS2009.Tests.csproj
 out=build/bin/IMAS2009.Tests/Debug
 # The regional formats Program.Main sets (dd/MM/yyyy, "," decimals, "." thousands): Mono takes them from LANG.
-LANG=vi_VN.UTF-8 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$out/xunit.console.exe" "$out/IMAS2009.Tests.dll" -parallel none "$@"
+# it_IT writes times as 15:30:00, which PostgreSQL reads; vi_VN adds SA/CH, which it does not.
+LANG=it_IT.UTF-8 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$out/xunit.console.exe" "$out/IMAS2009.Tests.dll" -parallel none "$@"

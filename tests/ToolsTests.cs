@@ -123,11 +123,11 @@ namespace BRISANEX.Tests
             foreach (string name in names) Ui.Find<CheckBox>(form, name).Checked = true;
         }
 
-        /// <summary>Exports XK_THU (three rows, a trigger) to a file through frmExportData.</summary>
+        /// <summary>Exports XK_THU (three rows, a time of day, a trigger) to a file through frmExportData.</summary>
         static string Export(bool withScript)
         {
-            TestDb.Exec(TestDb.Unit, "create table \"XK_THU\" (\"ID\" integer primary key, \"TEN\" text);"
-                + "insert into \"XK_THU\" values (1, 'một'), (2, 'hai'), (3, 'ba');"
+            TestDb.Exec(TestDb.Unit, "create table \"XK_THU\" (\"ID\" integer primary key, \"TEN\" text, \"NGAY\" timestamp);"
+                + "insert into \"XK_THU\" values (1, 'một', '2026-01-20 15:30'), (2, 'hai', null), (3, 'ba', null);"
                 + "create function xk_thu_ghi() returns trigger as $$ begin return new; end $$ language plpgsql;"
                 + "create trigger \"tri_xk_thu\" after update on \"XK_THU\" for each row execute procedure xk_thu_ghi();");
             string file = Temp("export.zip");
@@ -168,7 +168,7 @@ namespace BRISANEX.Tests
             TestDb.Exec(TestDb.Unit, "delete from \"XK_THU\"");
             Import(file);
             Assert.True(Ui.Messages.EndsWith("Import dữ liệu thành công"), Ui.Messages);
-            Assert.Equal("1:một,2:hai,3:ba", Rows("select \"ID\" || ':' || \"TEN\" from \"XK_THU\" order by 1"));
+            Assert.Equal("1:một:2026-01-20 15:30:00,2:hai:,3:ba:", Rows("select \"ID\" || ':' || \"TEN\" || ':' || coalesce(\"NGAY\"::text, '') from \"XK_THU\" order by 1"));
         }
 
         [Fact]
