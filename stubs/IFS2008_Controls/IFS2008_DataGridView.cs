@@ -162,12 +162,11 @@ namespace IFS2008_Controls
             }
         }
 
-        /// <summary>A number column keeps its number format (setNumberFormat) whatever cell style the form gives it later.
-        /// Mono may still paint a cell of a column that a new DataSource has removed: that cell has no format of its own.</summary>
+        /// <summary>A number column keeps its number format (setNumberFormat) whatever cell style the form gives it later.</summary>
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             DataGridViewCellStyle style;
-            if (e.ColumnIndex >= 0 && e.ColumnIndex < ColumnCount && dictNumberFormat.TryGetValue(Columns[e.ColumnIndex].Name, out style) && e.Value is IFormattable && !(e.Value is DateTime))
+            if (e.ColumnIndex >= 0 && dictNumberFormat.TryGetValue(Columns[e.ColumnIndex].Name, out style) && e.Value is IFormattable && !(e.Value is DateTime))
             {
                 e.Value = ((IFormattable)e.Value).ToString(style.Format, style.FormatProvider);
                 e.FormattingApplied = true;
