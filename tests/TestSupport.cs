@@ -134,8 +134,8 @@ namespace BRISANEX.Tests
                     ready.Set();
                     // The exit ends a loop and the next one runs on this same thread: Mono's
                     // WindowsFormsSynchronizationContext posts through a control of the first thread that used it.
-                    // A loop that ends leaves a plain context on the thread, so each loop gets that one again,
-                    // and the program's awaits come back to this thread as they do in its one loop.
+                    // A loop that ends leaves a plain SynchronizationContext on the thread: each loop gets Mono's
+                    // again, so the program's awaits come back to this thread as they do in its one loop.
                     while (true)
                     {
                         SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
