@@ -1514,19 +1514,42 @@ namespace BRISANEX
                 }
 
                 // Once the menu is built, the LOGIN entry, found at any depth, is disabled.
-                ToolStripItem[] item1 = this.mainMenu.Items.Find("LOGIN", true);
-                // Mono's Find does not search the drop-downs, so the roots' items are searched too.
-                foreach (ToolStripItem root in this.mainMenu.Items)
-                    if (item1.Length == 0 && root is ToolStripMenuItem) item1 = ((ToolStripMenuItem)root).DropDownItems.Find("LOGIN", true);
-                if (item1.Length > 0)
+                ToolStripMenuItem item1 = FindMenuItem(this.mainMenu.Items, "LOGIN");
+                if (item1 != null)
                 {
-                    item1[0].Enabled = false;
+                    item1.Enabled = false;
                 }
             }
             catch (Exception ex)
             {
                 alert.showDialog(ex.Message, alertStyle.Error);
             }
+        }
+
+        /// <summary>
+        /// The menu item named name (a MENUS row's MA_MENU) at any depth of items, or null. Mono's
+        /// Items.Find does not search the drop-downs, so they are walked.
+        /// </summary>
+        internal static ToolStripMenuItem FindMenuItem(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripMenuItem menuItem = item as ToolStripMenuItem;
+                if (menuItem == null)
+                {
+                    continue;
+                }
+                if (menuItem.Name == name)
+                {
+                    return menuItem;
+                }
+                ToolStripMenuItem found = FindMenuItem(menuItem.DropDownItems, name);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
         }
 
         /// <summary>

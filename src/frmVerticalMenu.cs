@@ -217,33 +217,15 @@ namespace BRISANEX
 		// A group only opens or closes.
 		private void openNodeForm(TreeNode node)
 		{
-			ToolStripMenuItem item = findMenuItem(((BRISANEX.frmMain)this.ParentForm).mainMenu.Items, node.Name);
-			if (node.Nodes.Count == 0 && item != null)
+			if (node.Nodes.Count > 0)
+			{
+				return;
+			}
+			ToolStripMenuItem item = BRISANEX.frmMain.FindMenuItem(((BRISANEX.frmMain)this.ParentForm).mainMenu.Items, node.Name);
+			if (item != null)
 			{
 				item.PerformClick();
 			}
-		}
-		// Mono's Items.Find does not search the drop-downs, so the items are walked.
-		private static ToolStripMenuItem findMenuItem(ToolStripItemCollection items, string name)
-		{
-			foreach (ToolStripItem item in items)
-			{
-				ToolStripMenuItem menuItem = item as ToolStripMenuItem;
-				if (menuItem == null)
-				{
-					continue;
-				}
-				if (menuItem.Name == name)
-				{
-					return menuItem;
-				}
-				ToolStripMenuItem found = findMenuItem(menuItem.DropDownItems, name);
-				if (found != null)
-				{
-					return found;
-				}
-			}
-			return null;
 		}
 		private void tviewNghiepvu_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
 		{
