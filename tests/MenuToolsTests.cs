@@ -263,16 +263,17 @@ namespace BRISANEX.Tests
             frmVerticalMenu frm = FromMenu<frmVerticalMenu>("frmVerticalMenu");
             Assert.Equal("VTHH:LietkeCtu_VTHH", Ui.Run(() => string.Join(",", frm.tviewNghiepvu.Nodes.Cast<TreeNode>().Select(n => n.Name + ":" + string.Join(" ", n.Nodes.Cast<TreeNode>().Select(c => c.Name))))));
             // A command row runs as its main menu item does: the listing answers when its worker ends.
-            MethodInfo click = typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            Ui.Run(() => click.Invoke(frm.tviewNghiepvu, new object[] { new TreeNodeMouseClickEventArgs(frm.tviewNghiepvu.Nodes["VTHH"].Nodes["LietkeCtu_VTHH"], MouseButtons.Left, 1, 0, 0) }));
+            MethodInfo onClick = typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Action<Func<TreeNodeCollection, TreeNode>> click = node => Ui.Run(() => onClick.Invoke(frm.tviewNghiepvu, new object[] { new TreeNodeMouseClickEventArgs(node(frm.tviewNghiepvu.Nodes), MouseButtons.Left, 1, 0, 0) }));
+            click(n => n["VTHH"].Nodes["LietkeCtu_VTHH"]);
             for (int i = 0; i < 100 && Ui.Messages == ""; i++) Ui.Pump(200);
             Assert.Equal("Đã hoàn thành quá trình liệt kê CTừ kế toán - VTHH", Ui.Messages);
             Ui.Reset();
             // A form row opens its form; a group node only opens or closes.
             TestDb.Exec(TestDb.Unit, "update \"MENUS\" set \"PARENT\" = 'VTHH' where \"MA_MENU\" = 'frmChangePass'");
             Ui.Run(() => { Session.Main.LoadMenu(); frm.loadTviewNghiepvu(); });
-            Ui.Run(() => click.Invoke(frm.tviewNghiepvu, new object[] { new TreeNodeMouseClickEventArgs(frm.tviewNghiepvu.Nodes["VTHH"], MouseButtons.Left, 1, 0, 0) }));
-            Ui.Run(() => click.Invoke(frm.tviewNghiepvu, new object[] { new TreeNodeMouseClickEventArgs(frm.tviewNghiepvu.Nodes["VTHH"].Nodes["frmChangePass"], MouseButtons.Left, 1, 0, 0) }));
+            click(n => n["VTHH"]);
+            click(n => n["VTHH"].Nodes["frmChangePass"]);
             Ui.Pump();
             Assert.Equal("frmChangePass", Ui.Run(() => string.Join(",", Session.Main.MdiChildren.Select(f => f.Name).Where(n => n != "frmVerticalMenu"))));
             Assert.Equal("", Ui.Messages);
