@@ -405,10 +405,15 @@ namespace BRISANEX
                     bool booResult = false;
                     try
                     {
-                        // Rows whose PARENT is the selected code are deleted first, then the row
-                        // itself. booResult reflects only the second statement.
-                        string strSQL = "delete from \"MENUS\" where \"MA_MENU\" in (select \"MA_MENU\" from \"MENUS\" where \"PARENT\" = '" + tviewMenu.SelectedNode.Name.Replace("'", "''") + "')";
-                        booResult = m_updateData.UpdateBySql(strSQL);
+                        // Rows of all descendants in the tree are deleted first, then the row
+                        // itself. booResult reflects only the last statement.
+                        Hashtable htable_ChildNodes = new Hashtable();
+                        CSupportMethod.getAllChildNodes(tviewMenu.SelectedNode, tviewMenu.SelectedNode.Level, ref htable_ChildNodes);
+                        IDictionaryEnumerator enumerator = htable_ChildNodes.GetEnumerator();
+                        while (enumerator.MoveNext())
+                        {
+                            booResult = m_updateData.Delete("MENUS", "\"MA_MENU\" = '" + enumerator.Key.ToString().Replace("'", "''") + "'");
+                        }
                         booResult = m_updateData.Delete("MENUS", "\"MA_MENU\" = '" + tviewMenu.SelectedNode.Name.Replace("'", "''") + "'");
                     }
                     catch (Exception ex)
