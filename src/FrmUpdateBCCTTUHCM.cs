@@ -62,10 +62,11 @@ namespace BRISANEX
                 // A missing source also returns true, with nothing copied.
                 ret = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 // An exception stops the rest of this level's copying. Files already copied stay
                 // in place.
+                MessageBox.Show(ex.Message);
                 ret = false;
             }
             return ret;
