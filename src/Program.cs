@@ -71,19 +71,28 @@ namespace BRISANEX
             startInfo.UseShellExecute = true;
             startInfo.WorkingDirectory = Environment.CurrentDirectory;
             startInfo.FileName = Application.ExecutablePath;
-            // With UseShellExecute on, "runas" asks for elevation, and a refusal throws. The
-            // started copy is killed at once, and this instance goes on to the main window either
-            // way.
+            // With UseShellExecute on, "runas" asks for elevation, and a refusal throws. When not
+            // yet elevated, the elevated copy is started and this instance returns; an elevated
+            // instance, or one whose elevation was refused, goes on to the main window. The copy
+            // gets "runas" as its argument and goes on too, elevated or not, so it starts no copy
+            // of its own. Mono on Linux has no elevation: the program goes on there as it is.
             startInfo.Verb = "runas";
-            try
+            startInfo.Arguments = "runas";
+            bool isAdmin = new WindowsPrincipal(WindowsIdentity.GetCurrent())
+                .IsInRole(WindowsBuiltInRole.Administrator);
+            if (!isAdmin && Environment.OSVersion.Platform != PlatformID.Unix
+                && Array.IndexOf(Environment.GetCommandLineArgs(), "runas") < 0)
             {
-                Process p = Process.Start(startInfo);
-                p.Kill();
-            }
-            catch
-            {
-                // The user refused the elevation.
-                // Do nothing and return directly ...
+                try
+                {
+                    Process.Start(startInfo);
+                    return;
+                }
+                catch
+                {
+                    // The user refused the elevation.
+                    // Do nothing and return directly ...
+                }
             }
 
             Application.Run(new frmMain());
