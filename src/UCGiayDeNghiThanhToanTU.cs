@@ -63,6 +63,7 @@ namespace BRISANEX
         private void UCGiayDeNghiThanhToanTU_Load(object sender, EventArgs e)
         {
             grb.Text = "";
+            _getData = new CGetData(frmParent.m_strCon);
             //Load TEN_CTMT
             GetCTMT();
 
@@ -70,7 +71,6 @@ namespace BRISANEX
             txtMA_CTMT.LostFocus += txtMA_CTMT_LostFocus;
             txtMA_CTMT.GotFocus += txtMA_CTMT_GotFocus;
 
-            _getData = new CGetData(frmParent.m_strCon);
             cbbTCNKP.dataTable = GetInforNganSach_NguonKinhPhi();
             // Saved values for this voucher take priority. System defaults from tbHeThong are used
             // only when nothing was saved.
@@ -397,6 +397,11 @@ namespace BRISANEX
                 string values = "";
                 while (index < tbSource.Rows.Count)
                 {
+                    if (tbSource.Rows[index]["PR_KEY"] != DBNull.Value && (int)tbSource.Rows[index]["PR_KEY"] == (-1))
+                    {
+                        index++;
+                        continue;
+                    }
                     object[] tempObj = tbSource.Rows[index].ItemArray;
                     DataRow dr = tbSource.NewRow();
                     dr.ItemArray = tempObj;
@@ -449,6 +454,7 @@ namespace BRISANEX
                     // to it.
                     double tong = GetTotal(ref tbSource, arrColGroup[clsindex].ToString(), index, values, ref index,ref sodutamung);
                     dr["SO_TIEN"] = tong;
+                    dr["SODUTAMUNG"] = sodutamung.ToString();
                     if(cbCHIHIENNOIDUNGTIEUMUC.Checked==false)
                     {
                         // With "only sub-item text" off, every total row gets the looked-up name
@@ -460,8 +466,8 @@ namespace BRISANEX
                         {
                             dr["DIEN_GIAI"] ="";
                         }
-                    // -1 marks the row as a total, so GetTotal skips it at the following levels
-                    // and it is never added into a larger total.
+                    // -1 marks the row as a total, so at the following levels it ends a group in
+                    // GetTotal and it is never added into a larger total.
                     dr["PR_KEY"] = "-1";
                     
                 }
@@ -509,8 +515,8 @@ namespace BRISANEX
             bool isTotalRow = false;
             for (int i = index; i < tbsource.Rows.Count; i++)
             {
-                // Rows with no PR_KEY, or with -1 or -2, are total rows. They are neither summed
-                // nor allowed to end the group. PR_KEY must hold an int, or the cast throws.
+                // Rows with no PR_KEY, or with -1 or -2, are total rows. They are not summed, and
+                // only a -1 row ends the group. PR_KEY must hold an int, or the cast throws.
                 if (tbsource.Rows[i]["PR_KEY"] != DBNull.Value && (int)tbsource.Rows[i]["PR_KEY"] != (-1) && (int)tbsource.Rows[i]["PR_KEY"] != (-2))
                 {
                     // An empty group value matches only rows whose column is also empty. The first
@@ -549,6 +555,11 @@ namespace BRISANEX
                     {
                         isTotalRow = true;
                     }
+                }
+                else if (tbsource.Rows[i]["PR_KEY"] != DBNull.Value && (int)tbsource.Rows[i]["PR_KEY"] == (-1))
+                {
+                    indextiep = i;
+                    break;
                 }
             }
 
@@ -661,8 +672,8 @@ namespace BRISANEX
             string tableName = "CTKT_BX";
             string condition = "\"MA_CTU\"='" + EscapeSql(maCTKT) + "' AND \"MA_LOAI_CTU\"='" + EscapeSql(m_soBangKe) + "'";
             // Update if a saved header was loaded or this control already inserted one, so a
-            // second preview does not insert a duplicate. tbDuLieuCu must not be null here.
-            if (tbDuLieuCu.Rows.Count>0 || isSave)
+            // second preview does not insert a duplicate. tbDuLieuCu may be null for a new voucher.
+            if ((tbDuLieuCu != null && tbDuLieuCu.Rows.Count>0) || isSave)
             {
 
                 //Update du lieu CTKT
