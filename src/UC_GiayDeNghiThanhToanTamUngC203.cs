@@ -178,8 +178,8 @@ namespace BRISANEX
         private DataTable m_tbTCNKP = null;
         SortedList m_stListTCNKP = new SortedList();
         /// <summary>
-        /// Only setTextForTextOpent calls this; Load does not, so m_tbTCNKP stays null until a code
-        /// comes back from the category form.
+        /// Load calls this, and setTextForTextOpent calls it again when a code comes back from the
+        /// category form.
         /// </summary>
         private void GetTCNKP()
         {
@@ -408,6 +408,7 @@ namespace BRISANEX
             lbhelp.Text = "";
             GetCTMT();
             GetDUAN();
+            GetTCNKP();
             m_getkhobac = new GetKhobac();
             bangke = new BKchungTu();
 
@@ -983,7 +984,7 @@ namespace BRISANEX
                         return;
                     }
                     if (bangke.getclk != null)
-                        txtTENNVON_BK.Text = bangke.getclk.htbNguonVon[txt.Text.ToUpper()].ToString();
+                        txtTENNVON_BK.Text = bangke.getclk.htbNguonVon[txt.Text.ToUpper().Trim()].ToString();
                 }
                 else if (name.Contains("txtMACTMT_BK"))
                 {
@@ -1360,8 +1361,8 @@ namespace BRISANEX
             {
                 // Updates when a saved header existed at load or this session already inserted
                 // one. Otherwise it inserts with the key columns and sets isSave, so later
-                // previews update the same row. tbDuLieuCu must not be null here.
-                if (tbDuLieuCu.Rows.Count > 0 || isSave)
+                // previews update the same row. A null tbDuLieuCu counts as no saved header.
+                if ((tbDuLieuCu != null && tbDuLieuCu.Rows.Count > 0) || isSave)
                 {
                     _updateData.Update(sTable, ht, sWhere);
                 }
