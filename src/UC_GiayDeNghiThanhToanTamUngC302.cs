@@ -319,6 +319,7 @@ namespace BRISANEX
 
 		private void OpenFrmSearchForTextOpent(object sender)
 		{
+			m_txtMAcurrent=sender as IFS2008_Controls.IFS2008_TextBox;
 			OpenFormSearchDM(sender);
 		}
 
