@@ -77,7 +77,7 @@ namespace BRISANEX
 				{
 					this.m_loaict = 3;
 					this.m_blAllowChangetap = true;
-					this.tapmain.SelectedTab = this.tapmain.TabPages[1];
+					this.tapmain.SelectedTab = this.tabPage2;
 					this.m_blAllowChangetap = false;
 					this.dtngayCancudenghitamung.Text = "";
 					this.dtngaySoTUKPDTthuocKH.Text = "";
@@ -85,7 +85,7 @@ namespace BRISANEX
 				}
 				this.m_loaict = 4;
 				this.m_blAllowChangetap = true;
-				this.tapmain.SelectedTab = this.tapmain.TabPages[3];
+				this.tapmain.SelectedTab = this.tabPage4;
 				this.m_blAllowChangetap = false;
 				this.dtCanCuHDKTso.Text = "";
 				this.dtSoTUKPDTTKH.Text = "";
@@ -298,7 +298,7 @@ namespace BRISANEX
 				Hashtable table = new Hashtable();
 				table.Add("PR_KEY", newKey);
 				table.Add("SO_BANGKE", this.m_sobangke);
-				table.Add("MA_CAPNS", newKey);
+				table.Add("MA_CAPNS", this.txtmacapngansach.Text);
 				table.Add("MA_QUY", this.txtmaquy.Text);
 				// A date is added only when the box has text, so the column stays null. GetDataBX
 				// then leaves that box at its designer default.
@@ -489,6 +489,12 @@ namespace BRISANEX
 				string value = "";
 				while (num < tbSource.Rows.Count)
 				{
+					// Subtotal rows of earlier passes are stepped over; they start no group.
+					if (tbSource.Rows[num]["PR_KEY"] != DBNull.Value && (int)tbSource.Rows[num]["PR_KEY"] == -1)
+					{
+						num++;
+						continue;
+					}
 					DataRow dataRow = tbSource.NewRow();
 					// The group value is read from the row that the new subtotal row is about to
 					// push down.
@@ -529,8 +535,9 @@ namespace BRISANEX
 		}
 
 		/// <summary>
-		/// Sums SO_TIEN over rows from index whose column starts with values. Rows with a DBNull,
-		/// -1 or -2 PR_KEY are passed over. indextiep returns the first row that does not match.
+		/// Sums SO_TIEN over rows from index whose column starts with values. Rows with a DBNull
+		/// or -2 PR_KEY are passed over, and a -1 row ends the run. indextiep returns the first
+		/// row that does not match.
 		/// </summary>
 		private double GetTotal(ref DataTable tbsource, string columnName, int index, string values, ref int indextiep)
 		{
@@ -539,6 +546,11 @@ namespace BRISANEX
 			for (int i = index; i < tbsource.Rows.Count; i++)
 			{
 				// Subtotal rows from earlier passes carry PR_KEY -1 and must not be counted again.
+				if (tbsource.Rows[i]["PR_KEY"] != DBNull.Value && (int)tbsource.Rows[i]["PR_KEY"] == -1)
+				{
+					indextiep = i;
+					break;
+				}
 				if (tbsource.Rows[i]["PR_KEY"] != DBNull.Value && (int)tbsource.Rows[i]["PR_KEY"] != -1 && (int)tbsource.Rows[i]["PR_KEY"] != -2)
 				{
 					// An empty group value matches only empty cells. StartsWith("") would
