@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using System.Windows.Forms;
 using IFS2008_Controls;
 using IFS2008_DataAccess;
@@ -54,7 +55,13 @@ namespace BRISANEX
                 {
                     // This connects to the IFSSYS catalog database, not the company database the
                     // user picks.
-                    string strConn = "server=" + txtServer.Text.Trim() + ";Database=IFSSYS;Uid=sa; Pwd=" + frmMain.m_arrstrCon[3] + "; Port=" + txtPort.Text.Trim() ;
+                    DbConnectionStringBuilder csb = new DbConnectionStringBuilder();
+                    csb["server"] = txtServer.Text.Trim();
+                    csb["Database"] = "IFSSYS";
+                    csb["Uid"] = "sa";
+                    csb["Pwd"] = frmMain.m_arrstrCon[3];
+                    csb["Port"] = txtPort.Text.Trim();
+                    string strConn = csb.ConnectionString;
 
                     cgetData = new CGetData(strConn);
 
