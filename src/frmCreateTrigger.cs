@@ -337,9 +337,12 @@ namespace BRISANEX
         /// </summary>
         private void DeleteKey(string tableName, DataTable dtConstraint)
         {
-
+            // A key over several columns has a row per column pair; it is dropped once.
+            System.Collections.ArrayList arrDropped = new System.Collections.ArrayList();
             foreach (DataRow r in dtConstraint.Rows)
             {
+                if (arrDropped.Contains(r["table_khoa_ngoai"] + "." + r["CONSTRAINT_NAME"])) continue;
+                arrDropped.Add(r["table_khoa_ngoai"] + "." + r["CONSTRAINT_NAME"]);
                 //Xoa khoa
                 //Thuc hien
                 string constraintName = "ALTER TABLE \"public\".\"" + r["table_khoa_ngoai"].ToString() + "\"  DROP CONSTRAINT \"" + r["CONSTRAINT_NAME"].ToString() + "\" RESTRICT;";
@@ -363,7 +366,7 @@ namespace BRISANEX
             // cot_khoa_ngoai name the referencing table and column, and cot_khoa_chinh names the
             // referenced column. Quotes in the name are doubled, and null becomes an empty name.
             string sSqlConstraint =
-@"select DISTINCT *, tbkc.CONSTRAINT_NAME, table_constraints.constraint_type,tbkc.table_name AS ""table_khoa_chinh"",tbkc.column_name AS ""cot_khoa_chinh"" ,tbkn.""table_name"" AS ""table_khoa_ngoai"",tbkn.column_name AS ""cot_khoa_ngoai"" FROM INFORMATION_SCHEMA.key_column_usage AS tbkn join INFORMATION_SCHEMA.constraint_column_usage AS tbkc on tbkc.CONSTRAINT_NAME = tbkn.CONSTRAINT_NAME  join INFORMATION_SCHEMA.table_constraints on " +
+@"select DISTINCT *, tbkc.CONSTRAINT_NAME, table_constraints.constraint_type,tbkc.table_name AS ""table_khoa_chinh"",tbkc.column_name AS ""cot_khoa_chinh"" ,tbkn.""table_name"" AS ""table_khoa_ngoai"",tbkn.column_name AS ""cot_khoa_ngoai"" FROM INFORMATION_SCHEMA.key_column_usage AS tbkn join INFORMATION_SCHEMA.constraint_column_usage AS tbkc on tbkc.CONSTRAINT_NAME = tbkn.CONSTRAINT_NAME and tbkn.position_in_unique_constraint = (select kuc.ordinal_position from INFORMATION_SCHEMA.referential_constraints AS rc join INFORMATION_SCHEMA.key_column_usage AS kuc on kuc.CONSTRAINT_NAME = rc.unique_constraint_name and kuc.constraint_schema = rc.unique_constraint_schema where rc.CONSTRAINT_NAME = tbkn.CONSTRAINT_NAME and rc.constraint_schema = tbkn.constraint_schema and kuc.column_name = tbkc.column_name)  join INFORMATION_SCHEMA.table_constraints on " +
 " tbkc.CONSTRAINT_NAME = table_constraints.CONSTRAINT_NAME where tbkc.table_name = '" + (tableName ?? "").Replace("'", "''") + "' and INFORMATION_SCHEMA.table_constraints.constraint_type = 'FOREIGN KEY'";
 
             //Get Database
