@@ -17,6 +17,7 @@ namespace BRISANEX
         private StringBuilder sbPhanSoChungtu;
         private int idxSochungtu;
         private int dodaiphanso;
+        private int idxLoaiDaTim;
 
         public frmDanhSoChungTu()
         {
@@ -39,6 +40,8 @@ namespace BRISANEX
         /// </summary>
         private Task<string> DanhLaiSoChungTu()
         {
+            string tienTo = txtTienTo.Text;
+            string hauTo = txtHauTo.Text;
             return Task<string>.Factory.StartNew(() => {
                 string result = sbPhanSoChungtu.ToString();
                 // Padding happens only when the template is longer than the counter's digits. With
@@ -54,7 +57,7 @@ namespace BRISANEX
                     result = idxSochungtu.ToString();
                 }
 
-                return String.Format("{0}{1}{2}", txtTienTo.Text, result, txtHauTo.Text);
+                return String.Format("{0}{1}{2}", tienTo, result, hauTo);
             });
            
         }
@@ -182,9 +185,9 @@ namespace BRISANEX
         {
             if (dtChungTu != null && this.dtChungTu.Rows.Count > 0)
             {
-                // The selected index is read here, on the UI thread, before the work moves to a
-                // background task.
-                int idxSelected = this.cbLoaiChungTu.SelectedIndex;
+                // The index is the type used by the last search, read here, on the UI thread,
+                // before the work moves to a background task.
+                int idxSelected = this.idxLoaiDaTim;
                 await UpdateChungTu(idxSelected);
                 this.dgrvChungTu.DataSource = dtChungTu;
                 
@@ -203,9 +206,10 @@ namespace BRISANEX
         private async Task UpdateCT(int idxSelected)
         {
             string sql = string.Empty;
-            // Copying the new numbers into the grid table starts first and runs while the SQL is
-            // built. It is awaited before the SQL runs.
+            // Copying the new numbers into the grid table runs first and is awaited before the
+            // SQL is built.
             Task t1 = UpdateTableChungtu();
+            await t1;
             if (dtChungTu != null && dtChungTu.Rows.Count > 0)
             {
                 string loaichungtu = ((DataRowView)this.cbLoaiChungTu.Items[idxSelected]).Row.ItemArray[0].ToString();
@@ -312,6 +316,7 @@ namespace BRISANEX
                     return m_getData.GetDataSetBySql(strSQL).Tables[0];
                 });
                 this.dtChungTu = new DataTable();
+                this.idxLoaiDaTim = idxSelected;
                 AddColumn(this.dtChungTu);
 
                 DataTable dt = await t2;
