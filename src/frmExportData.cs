@@ -90,9 +90,11 @@ namespace BRISANEX
                 CGetData _data = new CGetData(DBMaster);
                 string SQL = "SELECT table_name FROM INFORMATION_SCHEMA.Tables \x0009               WHERE table_type = 'BASE TABLE' and table_schema = 'public' order by table_name";
                 ArrayList ls = _data.GetColAsArrayList(SQL);
+                cboTable.Sorted = false;
                 cboTable.DataSource = ls;
+                btnExport.Enabled = true;
             }
-            catch
+            catch (Exception ex)
             {
                 // DataSource must be cleared before Items can be edited; the placeholder text then
                 // becomes cboTable.Text.
@@ -100,6 +102,8 @@ namespace BRISANEX
                 cboTable.Items.Clear();
                 cboTable.Items.Insert(0, "Database này không tồn tại");
                 cboTable.SelectedIndex = 0;
+                btnExport.Enabled = false;
+                CSupportMethod.msgError(ex.ToString(), "Error");
             } 
         }
         private void loadDonvi()
@@ -114,6 +118,7 @@ namespace BRISANEX
                 // gives its code to loadDatabase.
                 cbbDONVI__TEN_DONVI.ValueMember = "MA_DONVI";
                 cbbDONVI__TEN_DONVI.DisplayMember = "TEN_DONVI";
+                cbbDONVI__TEN_DONVI.Sorted = false;
                 cbbDONVI__TEN_DONVI.DataSource = dt;
                 if (this.cbbDONVI__TEN_DONVI.Items.Count > 0)
                 {
