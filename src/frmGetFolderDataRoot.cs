@@ -126,20 +126,21 @@ namespace BRISANEX
                 DataSet ds = new DataSet();
                 ds.ReadXml(AppDomain.CurrentDomain.BaseDirectory + @"\XML\dbInfo.xml");
                 dt = ds.Tables[0];
-                // In offline mode the folder name is the TEN_DB value of the first row in
-                // dbInfo.xml, and strMADB is not used.
-                strOID = ds.Tables[0].Rows[0]["TEN_DB"].ToString();
+                // In offline mode the folder name is the TEN_DB value of the row chosen in
+                // the list, which strMADB holds.
+                strOID = strMADB;
             }
             strDBfolderInsfall = strPath + @"\DB_IMAS2009\data\base\" + strOID;
             if (Directory.Exists(strDBfolderInsfall))
             {
-                CopyDirectory(strDBfolderInsfall,   Path.GetTempPath() + @"\IMAS_backDB\base\" + strOID, true);
+                if (!CopyDirectory(strDBfolderInsfall,   Path.GetTempPath() + @"\IMAS_backDB\base\" + strOID, true)) { alert.showDialog("Lấy số liệu thất bại", alertStyle.warning); return; }
                 SortedList<DateTime, string> sortedFileWlog = new SortedList<DateTime, string>();
                 string[] strFileWLog = Directory.GetFiles(strPath + @"\DB_IMAS2009\data\pg_xlog");
                 DateTime allDate = DateTime.Now;
                 foreach (string fileName in strFileWLog)
                 {
                     DateTime date = File.GetLastWriteTime(fileName);
+                    while (sortedFileWlog.ContainsKey(date)) date = date.AddTicks(1);
                     sortedFileWlog.Add(date, fileName);
                 }
                 Directory.CreateDirectory(Path.GetTempPath() + @"\IMAS_backDB\pg_xlog\");
@@ -160,6 +161,7 @@ namespace BRISANEX
                 foreach (string fileName in strFilelog)
                 {
                     DateTime date = File.GetLastWriteTime(fileName);
+                    while (sortedFileWlog.ContainsKey(date)) date = date.AddTicks(1);
                     sortedFileWlog.Add(date, fileName);
                 }
                 // These are in ascending time order, so the oldest come first. The break fires
@@ -181,14 +183,14 @@ namespace BRISANEX
                     {
                         if (!strCopyDir.Equals("base") && !strCopyDir.Equals("pg_log") && !strCopyDir.Equals("pg_xlog"))
                         {
-                            CopyDirectory(strPath + @"\DB_IMAS2009\data\" + strCopyDir, Path.GetTempPath() + @"\IMAS_backDB\" + strCopyDir, true);
+                            if (!CopyDirectory(strPath + @"\DB_IMAS2009\data\" + strCopyDir, Path.GetTempPath() + @"\IMAS_backDB\" + strCopyDir, true)) { alert.showDialog("Lấy số liệu thất bại", alertStyle.warning); return; }
                         }
                     }
                     else
                     {
                         if (!strCopyDir.Equals("pg_log") && !strCopyDir.Equals("pg_xlog"))
                         {
-                            CopyDirectory(strPath + @"\DB_IMAS2009\data\" + strCopyDir, Path.GetTempPath() + @"\IMAS_backDB\" + strCopyDir, true);
+                            if (!CopyDirectory(strPath + @"\DB_IMAS2009\data\" + strCopyDir, Path.GetTempPath() + @"\IMAS_backDB\" + strCopyDir, true)) { alert.showDialog("Lấy số liệu thất bại", alertStyle.warning); return; }
                         }
                     }
                 }
@@ -261,7 +263,7 @@ namespace BRISANEX
                         DirectoryInfo drInfo = new DirectoryInfo(drName);
                         if (!CopyDirectory(drName, DestinationPath + drInfo.Name, overwriteexisting))
                         {
-                            ret = false;
+                            return false;
                         }
                     }
                 }
