@@ -762,6 +762,7 @@ namespace BRISANEX
 									isUpdateDBCountResult = "false";
 								}
 								if (frmParent.m_strLHDV == "2" 
+								    && frmParent.m_htBienht.ContainsKey("VERSION")
 								    && frmParent.m_htBienht["VERSION"].ToString().StartsWith("8"))
 								{
 									frmParent.m_strLHDV = frmMain.m_strLHDV = "1";
@@ -771,6 +772,7 @@ namespace BRISANEX
 									u.UpdateBySql(sql);
 								}
 								else if (frmParent.m_strLHDV != "2" 
+								         && frmParent.m_htBienht.ContainsKey("VERSION")
 								         && frmParent.m_htBienht["VERSION"].ToString().StartsWith("2"))
 								{
 									frmParent.m_strLHDV = frmMain.m_strLHDV = "2";
@@ -1062,8 +1064,15 @@ namespace BRISANEX
 				Ping pingClient = new Ping();
 				for (int i = arrDistinctClient.Count - 1; i >= 0; i--) 
 				{
-					PingReply rc = pingClient.Send(arrDistinctClient[i].ToString());
-					if (rc.Status != IPStatus.Success) 
+					try
+					{
+						PingReply rc = pingClient.Send(arrDistinctClient[i].ToString());
+						if (rc.Status != IPStatus.Success) 
+						{
+							arrDistinctClient.RemoveAt(i);
+						}
+					}
+					catch (Exception)
 					{
 						arrDistinctClient.RemoveAt(i);
 					}
