@@ -141,7 +141,7 @@ namespace BRISANEX
             "2007",
             "2008",
             "2009",
-            "1010"});
+            "2010"});
             this.tscbbYear.Name = "tscbbYear";
             this.tscbbYear.Size = new System.Drawing.Size(55, 23);
             // 
