@@ -1786,6 +1786,7 @@ namespace BRISANEX
             }
             catch (Exception ex)
             {
+                this.Invoke(new MethodInvoker(onDone));
                 ExceptionHandler.Process(ex);
             }
         }
@@ -1810,6 +1811,7 @@ namespace BRISANEX
             }
             catch (Exception ex)
             {
+                this.Invoke(new MethodInvoker(onDone));
                 ExceptionHandler.Process(ex);
             }
         }
