@@ -52,6 +52,10 @@ namespace BRISANEX
         }
         private void xulyLoi()
         {
+            if (this.cbbDONVI__TEN_DONVI.SelectedValue == null)
+            {
+                return;
+            }
             String query = "";
             String query2 = "";
             query += "select table_name FROM INFORMATION_SCHEMA.Tables ";
