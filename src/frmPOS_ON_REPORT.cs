@@ -134,6 +134,7 @@ namespace BRISANEX
                         }
 
                         tmpDt = DsCommand.ExecuteToTable(sqlTmp, dsTmp1);
+                        tmpDt.TableName = arrTableName[j].ToString();
                     }
                     if (!m_dsBaocao.Tables.Contains(tmpDt.TableName))
                     {
