@@ -407,7 +407,7 @@ namespace BRISANEX
                     {
                         // Single quotes are doubled for the SQL literal. For example, "A'B"
                         // becomes "A''B".
-                        result = m_updateData.InsertBySql(
+                        result &= m_updateData.InsertBySql(
                             "INSERT INTO \"DONVI_POSGROUP\"("
                             + "\"POSGROUP_ID\", "
                             + "\"MA_DONVI\") VALUES('"
@@ -418,6 +418,7 @@ namespace BRISANEX
             catch (Exception ex)
             {
                 IFS.ExceptionHandler.Process(ex);
+                result = false;
             }
             return result;
         }
