@@ -463,8 +463,8 @@ namespace BRISANEX
 
         private void btnFolderFileBackup_Click(object sender, EventArgs e)
         {
-            folderDialogbackup.ShowDialog();
-            txtPathFileBackup.Text = folderDialogbackup.SelectedPath;
+            if (folderDialogbackup.ShowDialog() == DialogResult.OK)
+                txtPathFileBackup.Text = folderDialogbackup.SelectedPath;
         }
 
         private void tabGTND_Click(object sender, EventArgs e)
