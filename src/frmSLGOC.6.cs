@@ -329,11 +329,11 @@ namespace BRISANEX
 
             DateTime tungay_db;
             // The day is added before the empty check, so the cutoff is the day after the chosen
-            // end date. For example, an end date of 31/12 gives NGAY_CTU <= 1/1 of the next year.
+            // end date. For example, an end date of 31/12 gives NGAY_CTU < 1/1 of the next year.
             // An empty end date uses today with no day added.
             tungay_db = dtDenngay.Date_DatabaseType.AddDays(1);
             if (!dtDenngay.isTextNull)
-                strDK_ngay += " \"NGAY_CTU\" <= '" + tungay_db.Year + "/" + tungay_db.Month + "/" + tungay_db.Day + "'";
+                strDK_ngay += " \"NGAY_CTU\" < '" + tungay_db.Year + "/" + tungay_db.Month + "/" + tungay_db.Day + "'";
             else
                 strDK_ngay += " \"NGAY_CTU\" <= '" + DateTime.Now.Year + "/" + DateTime.Now.Month + "/" + DateTime.Now.Day + "'";
 
