@@ -32,9 +32,9 @@ namespace BRISANEX
             NumberRecodeChecked = 0;
             bool khongChon = true;
             #endregion
-            // A fresh list number is fetched on every click. It is used only when a new list is
-            // made, both for the writes and for the reload afterwards.
-            soBK = getSO_BKKB_TUTANG();
+            // A fresh list number is fetched only when a new list is made; an edited list keeps
+            // the number shown in the grid.
+            if (action.Equals("themmoi")) soBK = getSO_BKKB_TUTANG(); else soBK = getSoBKFromDgr().ToString();
 
             if (action.Equals("themmoi"))
             {
@@ -99,8 +99,8 @@ namespace BRISANEX
                                 DataRow row = tbl.NewRow();
                                 // The copy goes to the end of the table. The loop bound rd was
                                 // read before the loop, so rows appended here are not visited in
-                                // this pass.
-                                row.ItemArray = tbl.Rows[i].ItemArray;
+                                // this pass. The source is the table row that grid row i shows.
+                                row.ItemArray = ((DataRowView)dgr.Rows[i].DataBoundItem).Row.ItemArray;
                                 tbl.Rows.Add(row);
 
                                 htsh = new Hashtable();
@@ -134,12 +134,12 @@ namespace BRISANEX
 
                                 dgr.Refresh();
 
-                                // The last grid row is taken as the appended copy. Its SO_TIEN and
-                                // Da_Duyet get the awaiting amount and its CHUA_DUYET is set to 0,
-                                // so the grid matches the record just inserted.
-                                dgr["SO_TIEN", dgr.Rows.Count - 1].Value = dgr["CHUA_DUYET", dgr.Rows.Count - 1].Value;
-                                dgr["Da_Duyet", dgr.Rows.Count - 1].Value = dgr["CHUA_DUYET", dgr.Rows.Count - 1].Value;
-                                dgr["CHUA_DUYET", dgr.Rows.Count - 1].Value = 0;
+                                // The appended copy gets the awaiting amount in SO_TIEN and
+                                // Da_Duyet and its CHUA_DUYET is set to 0, so the grid matches
+                                // the record just inserted.
+                                row["SO_TIEN"] = row["CHUA_DUYET"];
+                                row["Da_Duyet"] = row["CHUA_DUYET"];
+                                row["CHUA_DUYET"] = 0;
                                 #endregion
                             }
                         }
@@ -545,9 +545,9 @@ namespace BRISANEX
                         CheckAndShowForm(frmBk);
                     }
             }
-            catch
+            catch (Exception ex)
             {
-
+                alert.showDialog(ex.Message, alertStyle.alert);
             }
         }
 
