@@ -750,6 +750,9 @@ namespace BRISANEX
                             for (int i = arrCheckedRow.Count - 1; i >= 0; i--)
                             {
                                 int rowIndex = Convert.ToInt32(arrCheckedRow[i]);
+                                if (panDgr.dgr["USER_NAME", rowIndex].Value.ToString().Trim().ToLower().Equals("admin") ||
+                                    panDgr.dgr["USER_NAME", rowIndex].Value.ToString().Trim().ToLower().Equals("dev"))
+                                    continue;
                                 strCon = panDgr.dgr[0, rowIndex].Value.ToString();
                                 strCon = CSupportMethod.replace(strCon);
                                 re = m_updateData.Delete(strTableName, "\"" + strPKColumnName + "\" = '" + strCon + "'");
