@@ -24,6 +24,7 @@ namespace BRISANEX
         /// </summary>
         private TreeNode dragNode;
         private System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+        private bool loadPgFailed = false;
         #endregion Variable
 
         public frmUserPosGroup()
@@ -126,7 +127,7 @@ namespace BRISANEX
             TreeNode n = ((TreeView)sender).GetNodeAt(((TreeView)sender).PointToClient(new Point(e.X, e.Y)));
 
             //// Nếu ko có nút
-            if (n == null)
+            if (n == null || dragNode == null)
             {
                 e.Effect = DragDropEffects.None;
                 return;
@@ -191,7 +192,7 @@ namespace BRISANEX
         {
             try
             {
-                Point p = PointToClient(Control.MousePosition);
+                Point p = tviewUserPg.PointToClient(Control.MousePosition);
                 TreeNode n = tviewUserPg.GetNodeAt(p);
                 if (n == null)
                     return;
@@ -301,6 +302,7 @@ namespace BRISANEX
             try
             {
                 // So ban ghi la N
+                loadPgFailed = false;
                 tviewUserPg.Nodes.Clear();
                 nodeDEV.Nodes.Clear();
                 nodeAdministrator.Nodes.Clear();
@@ -369,6 +371,7 @@ namespace BRISANEX
             }
             catch (Exception ex)
             {
+                loadPgFailed = true;
                 return;
             }
         }
@@ -376,11 +379,12 @@ namespace BRISANEX
         /// <summary>
         /// Save rewrites the whole assignment table: every USER_POSGROUP row is deleted first and
         /// then each member node under each group node is inserted again, so the tree is the only
-        /// source of what remains. The result is that of the last insert, or of the delete when no
-        /// group has members.
+        /// source of what remains. The result is false when the delete or any insert fails.
         /// </summary>
         private bool Save()
         {
+            if (loadPgFailed)
+                return false;
             bool kq = m_updateData.UpdateBySql("delete from \"USER_POSGROUP\"");
             string posID = "";
             try
@@ -408,13 +412,14 @@ namespace BRISANEX
                     {
                         // Single quotes are doubled so that each value stays inside its SQL
                         // literal.
-                        kq = m_updateData.InsertBySql("insert into \"USER_POSGROUP\"(\"POSGROUP_ID\",\"USER_ID\") "
+                        kq &= m_updateData.InsertBySql("insert into \"USER_POSGROUP\"(\"POSGROUP_ID\",\"USER_ID\") "
                                 + "VALUES('" + posID.Replace("'", "''") + "','" + nodeGroup.Nodes[j].Name.Replace("'", "''") + "')");
                     }
                 }
             }
             catch (Exception ex)
             {
+                kq = false;
             }
             return kq;
         }
