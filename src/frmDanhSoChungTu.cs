@@ -167,6 +167,7 @@ namespace BRISANEX
 
                 string sql = @"select ""MA_CTU"",""TEN_CTU"",""GHICHU"" from ""DM_CTUKT"" where ""GHICHU"" = 'KTCB' or ""GHICHU""='VTHH' and ""ENABLED""='True' order by ""MA_CTU"" ";
                 this.dtLoaiChungTu = m_getData.GetDataSetBySql(sql).Tables[0];
+                this.cbLoaiChungTu.Sorted = false;
                 this.cbLoaiChungTu.DataSource = dtLoaiChungTu;
                 this.cbLoaiChungTu.ValueMember = "MA_CTU";
                 this.cbLoaiChungTu.DisplayMember = "TEN_CTU";

@@ -195,6 +195,7 @@ namespace BRISANEX
                 // gives its code to loadDatabase.
                 cbbDONVI__TEN_DONVI.ValueMember = "MA_DONVI";
                 cbbDONVI__TEN_DONVI.DisplayMember = "TEN_DONVI";
+                cbbDONVI__TEN_DONVI.Sorted = false;
                 cbbDONVI__TEN_DONVI.DataSource = dt;
                 if (cbbDONVI__TEN_DONVI.Items.Count > 0)
                 {
@@ -234,6 +235,7 @@ namespace BRISANEX
                 CGetData DataAccess = new CGetData(_strCon);
                 ArrayList dt = DataAccess.GetColAsArrayList(strSelect);
                 dt.Insert(0, "< Default >");
+                cboTable.Sorted = false;
                 cboTable.DataSource = dt;
             }
             catch

@@ -33,6 +33,7 @@ namespace BRISANEX
 
                 System.Data.DataTable dt = GD.GetDataTableBySql("select \"DM_DB\".\"TEN_DB\",\"TEN_DONVI\" from \"DONVI\",\"DM_DB\" where  \"DONVI\".\"MA_DB\" = \"DM_DB\".\"MA_DB\"");
 
+                this.cbbDONVI__TEN_DONVI.Sorted = false;
                 this.cbbDONVI__TEN_DONVI.DataSource = dt;
 
 
