@@ -27,6 +27,7 @@ namespace BRISANEX
         /// This is a Windows Forms timer, so Tick runs on the UI thread and may touch the trees.
         /// </summary>
         private Timer timer = new Timer();
+        private bool loadPgFailed = false;
         #endregion
 
         #region Constructors (Các hàm khởi tạo)
@@ -298,6 +299,7 @@ namespace BRISANEX
             string strNonDev;
             try
             {
+                loadPgFailed = false;
                 tviewDONVIPg.Nodes.Clear();
                 // Cleared so that a group hidden on an earlier load does not carry stale units
                 // into the next Save.
@@ -373,12 +375,15 @@ namespace BRISANEX
             }
             catch (Exception ex)
             {
+                loadPgFailed = true;
                 IFS.ExceptionHandler.Process(ex);
             }
         }
         //5. HÀM THỰC HIỆN Save
         private bool Save()//Lưu vào DONVI_POSGROUP
         {
+            if (loadPgFailed)
+                return false;
             bool result = true;
             string tmpID;
             try
