@@ -157,6 +157,9 @@ namespace BRISANEX.Tests
             Assert.Equal("", Save(frm, "THU_CON", "Con", "1"));
             Assert.Equal("THU", Menu("THU_CON", "PARENT"));
             Assert.Equal("1", Menu("THU_CON", "CAP_MENU"));
+            Select(frm, "THU_CON");
+            Click(frm, "ctMenuTview_miAddChild");
+            Assert.Equal("", Save(frm, "THU_CHAU", "Cháu", "1"));
 
             Select(frm, "THU");
             Click(frm, "btnEdit");
@@ -288,7 +291,7 @@ namespace BRISANEX.Tests
         }
 
         /// <summary>Lists the vouchers of a type between two dates (blank: no bound) and numbers them prefix + start (width digits) + suffix.</summary>
-        static frmDanhSoChungTu Renumber(string maCtu, string from, string to, string prefix, int start, int width, string suffix)
+        static frmDanhSoChungTu Renumber(string maCtu, string from, string to, string prefix, int start, int width, string suffix, string pickedBeforeApply = null)
         {
             frmDanhSoChungTu frm = FromMenu<frmDanhSoChungTu>("frmDanhSoChungTu");
             Ui.Run(() =>
@@ -308,6 +311,12 @@ namespace BRISANEX.Tests
             for (int i = 0; i < 300 && Ui.Run(() => grid() == null || grid().Rows.Count == 0); i++) Ui.Pump(100);
             Click(frm, "btDanhlaisochungtu");
             for (int i = 0; i < 300 && Ui.Run(() => grid().Rows.Cast<DataRow>().Any(r => r["sochungtu_moi"].ToString() == "")); i++) Ui.Pump(100);
+            if (pickedBeforeApply != null)
+                Ui.Run(() =>
+                {
+                    ComboBox cb = (ComboBox)Field(frm, "cbLoaiChungTu");
+                    cb.SelectedIndex = cb.Items.Cast<DataRowView>().ToList().FindIndex(r => r["MA_CTU"].ToString() == pickedBeforeApply);
+                });
             Click(frm, "btThuchien");
             for (int i = 0; i < 300 && Ui.Run(() => grid() != Field(frm, "dtChungTu")); i++) Ui.Pump(100);
             Assert.True(Ui.Messages == "", Ui.Messages);
@@ -332,7 +341,8 @@ namespace BRISANEX.Tests
             Session.Start();
             TestDb.Exec(TestDb.Unit, "insert into \"CTU_NXHH\"(\"PR_KEY\",\"MA_CTU\",\"SO_CTU\",\"NGAY_CTU\") values(1,'PN','N1','2025-03-01'),(2,'PN','N2','2026-03-01');"
                 + "insert into \"SLGOC\"(\"PR_KEY\",\"CTNX_ID\",\"MA_CTU\",\"SO_CTU\") values(901,1,'PN','N1'),(902,2,'PN','N2')");
-            Renumber("PN", "", "", "N", 99, 2, "/A");
+            // Another type picked after the search: the vouchers listed are the ones renumbered.
+            Renumber("PN", "", "", "N", 99, 2, "/A", "PT");
             Assert.Equal("N99/A,N100/A", TestDb.Scalar(TestDb.Unit, "select string_agg(\"SO_CTU\", ',' order by \"PR_KEY\") from \"CTU_NXHH\""));
             Assert.Equal("N99/A,N100/A", TestDb.Scalar(TestDb.Unit, "select string_agg(\"SO_CTU\", ',' order by \"PR_KEY\") from \"SLGOC\" where \"CTNX_ID\" is not null"));
             Assert.Equal("PT01", TestDb.Scalar(TestDb.Unit, "select \"SO_CTU\" from \"CTKT\" where \"PR_KEY\" = 1"));

@@ -168,6 +168,11 @@ namespace BRISANEX.Tests
             Assert.Equal("2", Q("select string_agg(\"USER_ID\", ' ') from \"USERS\""));
             Assert.Equal("Việc xóa các bản ghi này đồng nghĩa với mọi thông tin liên quan cũng bị hủy theo.\nBạn có thực sự muốn xóa không?", Ui.Messages);
             Assert.Equal("2", Ui.Run(() => F<TextBox>(f, "txtUSERS__USER_ID").Text));
+            // admin alone: the batch leaves it out, and so does the one-by-one delete that follows its failure.
+            Ui.Answer("Yes");
+            Ui.Run(() => tb.tbbtnDel.PerformClick());
+            Ui.Pump();
+            Assert.Equal("2", Q("select string_agg(\"USER_ID\", ' ') from \"USERS\""));
 
             Ui.Run(() => tb.tbbtnPrint.PerformClick());
             Assert.True(Ui.Run(() => Session.Main.MdiChildren.OfType<frmUserPosGroup>().Any()));
