@@ -274,6 +274,17 @@ namespace BRISANEX.Tests
             Assert.Contains("NGAYKY = 02/03/2026", bangKe.Item1);
             Assert.Equal(7000000m, Sum(bangKe.Item2, "PR_KEY > 0"));
             Assert.Equal(7000000m, Sum(bangKe.Item2, "PR_KEY = -1 and KMCP_NO = '6500'"));
+
+            // An advance of another source with the same chapter: each source totals its own chapter.
+            TestDb.Exec(TestDb.Unit, "insert into \"SLGOC\"(\"PR_KEY\",\"MA_CTU\",\"SO_CTU\",\"NGAY_CTU\",\"MA_NVU\",\"TK_NO\",\"TK_CO\",\"SO_TIEN\",\"NO_CO\",\"NVON_CO\",\"CHUONG_CO\",\"LOAIKHOAN_CO\",\"KMCP_CO\",\"CHUA_DUYET\") "
+                + "values(7,'PT','PT04','2026-02-04','KB1.3','111','336',1000000,'C','14','018','463','6501',0)");
+            Ui.Run(() => f.Close());
+            f = FromMenu();
+            ToTab3(f);
+            Check(f, "rd_Giay_DNTTTU");
+            ClickModal(f, "tbnXem");
+            Click(WaitFor<frmBoXungSoLieuGoc>(), "btnok3");
+            Assert.Equal(new[] { 19000000m, 1000000m }, Preview().Item2.Select("PR_KEY = -1 and CHUONG_CO = '018'").Select(r => Convert.ToDecimal(r["SO_TIEN"])).ToArray());
         }
 
         [Fact]
