@@ -283,7 +283,7 @@ namespace BRISANEX
             this.Controls.Add(this.toolbar);
             this.Name = "frmPhanQuyenDonVi";
             this.Text = "Phan quyen don vi";
-            this.Load += new System.EventHandler(this.frmUserPosGroup_Load);
+            this.Load += new System.EventHandler(this.frmPhanQuyenDonVi_Load);
             this.toolbar.ResumeLayout(false);
             this.toolbar.PerformLayout();
             this.ifS2008_Panel2.ResumeLayout(false);

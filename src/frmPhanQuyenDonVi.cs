@@ -237,7 +237,7 @@ namespace BRISANEX
         }
 
         //2. HÀM SỰ KIỆN LOAD GIAO DIỆN
-        private void frmUserPosGroup_Load(object sender, System.EventArgs e)
+        private void frmPhanQuyenDonVi_Load(object sender, System.EventArgs e)
         {
             timer.Interval = 200;
             // This handler is attached once in Load. Refresh reloads the trees without attaching
