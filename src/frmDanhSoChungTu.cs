@@ -209,8 +209,7 @@ namespace BRISANEX
             string sql = string.Empty;
             // Copying the new numbers into the grid table runs first and is awaited before the
             // SQL is built.
-            Task t1 = UpdateTableChungtu();
-            await t1;
+            await UpdateTableChungtu();
             if (dtChungTu != null && dtChungTu.Rows.Count > 0)
             {
                 string loaichungtu = ((DataRowView)this.cbLoaiChungTu.Items[idxSelected]).Row.ItemArray[0].ToString();
@@ -243,7 +242,6 @@ namespace BRISANEX
                     }
                 }
             }
-            await t1;
             await Task.Run(() =>
             {
                 m_updateData.UpdateBySql(sql);
