@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BRISANEX.Tests
 {
-    /// <summary>J28-J32: advance-payment listings (frmSLGOC) and their printed forms.</summary>
+    /// <summary>Advance-payment listings (frmSLGOC) and their printed forms.</summary>
     public class ListingTests
     {
         // The seeded vouchers of 2026: advances PT01 10 000 000 and PT03 4 000 000 on sub-item 6501,
@@ -135,7 +135,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J28_ListingsTabShowsTheSavedListingsAndFillsBackTheirConditions()
+        public void ListingsTabShowsTheSavedListingsAndFillsBackTheirConditions()
         {
             Listing("1", "31/01/2026", 4, 5);
             Listing("2", "28/02/2026", 6);
@@ -159,7 +159,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J29_DeletingAListingReleasesItsRowsAndItsSavedFormHeaders()
+        public void DeletingAListingReleasesItsRowsAndItsSavedFormHeaders()
         {
             Listing("1", "28/02/2026", 4, 5, 6);
             TestDb.Exec(TestDb.Unit, "insert into \"CTKT_BX\" (\"MA_CTU\", \"MA_LOAI_CTU\") values ('BK1', '1'), ('BK2', '1'), ('BK1', '2')");
@@ -180,7 +180,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J30_NewListingChecksItsFilterThenSavesTheTickedVouchersAndSplitsOffTheUnapprovedPart()
+        public void NewListingChecksItsFilterThenSavesTheTickedVouchersAndSplitsOffTheUnapprovedPart()
         {
             // Two older listings numbered 9 and 10 (on the advances): the next number is 11, not "10"+1 by text.
             TestDb.Exec(TestDb.Unit, "update \"SLGOC\" set \"SO_BKKB\" = case \"PR_KEY\" when 1 then '9' else '10' end, \"DUYET_TTKB\" = true, \"DIEUKIEN_LOC\" = '01/01/2026"
@@ -221,7 +221,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J31_RemainingAdvanceBalanceIsTheAdvancesLessTheEarlierListingsPayments()
+        public void RemainingAdvanceBalanceIsTheAdvancesLessTheEarlierListingsPayments()
         {
             Listing("1", "31/01/2026", 4, 5);
             Listing("2", "28/02/2026", 6);
@@ -245,7 +245,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J32_SupplementaryFiguresDialogHandsTheTypedNumbersAndTheListingToThePreview()
+        public void SupplementaryFiguresDialogHandsTheTypedNumbersAndTheListingToThePreview()
         {
             Listing("1", "28/02/2026", 4, 5, 6);
             frmSLGOC f = FromMenu();
@@ -288,7 +288,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J32_PaymentFormsSaveTheirHeaderAndPreviewTheListing()
+        public void PaymentFormsSaveTheirHeaderAndPreviewTheListing()
         {
             Listing("1", "28/02/2026", 4, 5, 6);
             frmSLGOC f = FromMenu();
@@ -332,7 +332,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J32_PaymentRequestsReadTheTotalInWordsInTheChosenReading()
+        public void PaymentRequestsReadTheTotalInWordsInTheChosenReading()
         {
             // PC01 3 000 000 and PC02 made 1 105 000: 4 105 000 in all.
             TestDb.Exec(TestDb.Unit, "update \"SLGOC\" set \"SO_TIEN\" = 1105000 where \"PR_KEY\" = 5");

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BRISANEX.Tests
 {
-    /// <summary>Connection, login, licence registration and the tray's service window (J2-J6).</summary>
+    /// <summary>Connection, login, licence registration and the tray's service window.</summary>
     public class LoginTests
     {
         const string Trial = "Phiên bản phầm mềm đã hết thời gian dùng thử.\n Bạn có muốn đăng ký không?";

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BRISANEX.Tests
 {
-    /// <summary>J20-J24: menu manager, column headers, vertical menu, report catalogue, voucher numbering.</summary>
+    /// <summary>Menu manager, column headers, vertical menu, report catalogue, voucher numbering.</summary>
     public class MenuToolsTests
     {
         static object Field(object owner, string name)
@@ -141,7 +141,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J20_MenuManagerAddsEditsMovesDeletesAndRefreshesTheMainMenu()
+        public void MenuManagerAddsEditsMovesDeletesAndRefreshesTheMainMenu()
         {
             frmMenuManage frm = OpenMenuManage();
             Assert.Equal(8, Ui.Run(() => ((TreeView)Field(frm, "tviewMenu")).Nodes.Count));
@@ -196,7 +196,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J20_IconIsCopiedIntoIconsRenamedOnAClashAndCleared()
+        public void IconIsCopiedIntoIconsRenamedOnAClashAndCleared()
         {
             string icon = Path.Combine(Path.GetTempPath(), "i6_thu.ico");
             File.Copy(Path.Combine(frmMain.pathIcon, "table.ico"), icon, true);
@@ -217,7 +217,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J20_AModuleCannotTakeItsOwnDescendantAsParent()
+        public void AModuleCannotTakeItsOwnDescendantAsParent()
         {
             frmMenuManage frm = OpenMenuManage();
             Select(frm, "QUANTRI");
@@ -229,7 +229,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J21_ColumnTitleSavedIsReadBackByCreateDtHeaderDgr()
+        public void ColumnTitleSavedIsReadBackByCreateDtHeaderDgr()
         {
             frmMain main = StartAsDev();
             string file = frmMain.m_strHeaderDgrFile;
@@ -258,7 +258,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J22_VerticalMenuShowsTheRightsFilteredTreeAndANodeDoesWhatItsMenuItemDoes()
+        public void VerticalMenuShowsTheRightsFilteredTreeAndANodeDoesWhatItsMenuItemDoes()
         {
             Session.Start();
             TestDb.Exec(TestDb.Unit, "update \"POSONFORM\" set \"POS_VIEW\" = -1 where \"FORMNAME\" = 'TSCD'");
@@ -283,7 +283,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J23_ReportCatalogueButtonListsDM_BAOCAO()
+        public void ReportCatalogueButtonListsDM_BAOCAO()
         {
             Click(Session.Start(), "tbbtnDMBC");
             Form frm = Ui.Run(() => Session.Main.MdiChildren.First(f => f.Name == "frmDM_BAOCAO"));
@@ -324,7 +324,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J24_ThreeReceiptsAreRenumberedInCTKTAndSLGOC()
+        public void ThreeReceiptsAreRenumberedInCTKTAndSLGOC()
         {
             Session.Start();
             frmDanhSoChungTu frm = Renumber("PT", "01/01/2026", "31/12/2026", "PT", 1, 3, "");
@@ -336,7 +336,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J24_GoodsVouchersAreNumberedPastTheWidthAndOnlyInTheirOwnTables()
+        public void GoodsVouchersAreNumberedPastTheWidthAndOnlyInTheirOwnTables()
         {
             Session.Start();
             TestDb.Exec(TestDb.Unit, "insert into \"CTU_NXHH\"(\"PR_KEY\",\"MA_CTU\",\"SO_CTU\",\"NGAY_CTU\") values(1,'PN','N1','2025-03-01'),(2,'PN','N2','2026-03-01');"

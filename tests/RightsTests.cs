@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BRISANEX.Tests
 {
-    /// <summary>Users and rights (J15-J19): each form opened from its menu item behind the licence check.</summary>
+    /// <summary>Users and rights: each form opened from its menu item behind the licence check.</summary>
     public class RightsTests
     {
         static readonly string Pass123456 = Md5Utils.MD5Str("123456");

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace BRISANEX.Tests
 {
-    /// <summary>The session behind the licence check: menus, year, password, logout, exit, keys, unit database (J7-J14, J43).</summary>
+    /// <summary>The session behind the licence check: menus, year, password, logout, exit, keys, unit database.</summary>
     public class SessionTests
     {
         const string ExitQuestion = "Có phải bạn muốn đăng xuất và thoát khỏi chương trình ?";

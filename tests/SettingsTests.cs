@@ -78,7 +78,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J25_OpensWithTheUnitAndTheSeededSettings()
+        public void OpensWithTheUnitAndTheSeededSettings()
         {
             frmQL_BIENHT f = Open();
 
@@ -107,7 +107,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J26_SaveWritesTheSectionsAndSaysDone()
+        public void SaveWritesTheSectionsAndSaysDone()
         {
             frmQL_BIENHT f = Open();
             Ui.Run(() =>
@@ -144,7 +144,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J26_CheckMessagesComeOneAtATimeInOrderAndStopTheSave()
+        public void CheckMessagesComeOneAtATimeInOrderAndStopTheSave()
         {
             frmQL_BIENHT f = Open();
             string name = C<TextBox>(f, "txtDONVI__TEN_DONVI").Text;
@@ -179,7 +179,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J26_ABackupTimeAnotherDatabaseUsesIsRefused()
+        public void ABackupTimeAnotherDatabaseUsesIsRefused()
         {
             frmQL_BIENHT f = Open();
             // the backup check reads BIEN_HT in every other database of the server
@@ -200,7 +200,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J26_HiddenOptionsNeedTheUnitTypeAndMoveTheVoucherRights()
+        public void HiddenOptionsNeedTheUnitTypeAndMoveTheVoucherRights()
         {
             frmQL_BIENHT f = Open();
             TestDb.Exec(TestDb.Unit, "insert into \"POSONFORM_CTU\" values ('frmCNCT_KT', 1, 'PT'), ('frmCNCT_KT', 1, 'PC'), ('frmCNCT_KT_NN', 1, 'PC')");
@@ -226,7 +226,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J27_LogoIsSetFromAFileKeptAndCleared()
+        public void LogoIsSetFromAFileKeptAndCleared()
         {
             frmQL_BIENHT f = Open();
             string png = Path.Combine(Path.GetTempPath(), "imas-logo-" + TestDb.Unit + ".png");

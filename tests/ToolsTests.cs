@@ -11,7 +11,7 @@ using Xunit;
 
 namespace BRISANEX.Tests
 {
-    /// <summary>The database tools (jobs J33-J42).</summary>
+    /// <summary>The database tools.</summary>
     public class ToolsTests
     {
         /// <summary>A session on fresh databases.</summary>
@@ -158,7 +158,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J33_J34_TableIsExportedEmptiedAndImportedBack()
+        public void TableIsExportedEmptiedAndImportedBack()
         {
             Start();
             string file = Export(false);
@@ -172,7 +172,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J34_DropTableRecreatesItAndItsTriggerFromTheFileScript()
+        public void DropTableRecreatesItAndItsTriggerFromTheFileScript()
         {
             Start();
             string file = Export(true);
@@ -185,7 +185,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J35_KeysDroppedTriggersWrittenAndAnUpdateCascades()
+        public void KeysDroppedTriggersWrittenAndAnUpdateCascades()
         {
             Start();
             string script = Temp("trigger.sql");
@@ -210,7 +210,7 @@ namespace BRISANEX.Tests
             Assert.Equal("0", TestDb.Scalar(TestDb.Unit, "select count(*) from \"CTKT_CT\" where \"CTKT_ID\" = 100"));
         }
         [Fact]
-        public void J36_EveryPrivateCommandGivesItsResult()
+        public void EveryPrivateCommandGivesItsResult()
         {
             Start();
             foreach (string cmd in new[] { "Update KTCB", "Update CTBC", "Update Override Quyen BC - Admin", "Update VTHH", "Update CCDC",
@@ -252,7 +252,7 @@ namespace BRISANEX.Tests
             Assert.Contains("Command Invalid.", Ui.Messages);
         }
         [Fact]
-        public void J37_DamagedPageIsFoundAndRepairedThenTheScanFindsNone()
+        public void DamagedPageIsFoundAndRepairedThenTheScanFindsNone()
         {
             Open();
             // A file copy of the unit database, its CTKT page 0 overwritten before anything reads it.
@@ -281,7 +281,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J38_DataFolderIsArchived()
+        public void DataFolderIsArchived()
         {
             Open();
             string archive = Temp("data.rar");
@@ -306,7 +306,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J39_BackupBeforeLoginIsRestoredIntoAnEmptiedDatabase()
+        public void BackupBeforeLoginIsRestoredIntoAnEmptiedDatabase()
         {
             Open();
             TestDb.Exec(TestDb.Unit, "insert into \"USERS\"(\"USER_ID\",\"USER_NAME\",\"USER_PASS\",\"MA_DONVI\") values('2','admin','" + Md5Utils.MD5Str("123456") + "','1')");
@@ -339,7 +339,7 @@ namespace BRISANEX.Tests
             Assert.Equal("6", TestDb.Scalar(TestDb.Unit, "select count(*) from \"CTKT\""));
         }
         [Fact]
-        public void J40_UpgradeFromTheMenuRunsTwiceWithoutError()
+        public void UpgradeFromTheMenuRunsTwiceWithoutError()
         {
             Start();
             TestDb.Exec(TestDb.Unit, "drop function chuanhoadulieuktcb(); delete from \"DM_TTE\"");
@@ -357,7 +357,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J41_ListingCommandsRebuildTheListingRows()
+        public void ListingCommandsRebuildTheListingRows()
         {
             Start();
             TestDb.Exec(TestDb.Unit, "delete from \"SLGOC\";"
@@ -382,7 +382,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J42_SpecialUnitReportFilesAreCopiedOverTheStandardOnes()
+        public void SpecialUnitReportFilesAreCopiedOverTheStandardOnes()
         {
             string[] standard;
             frmUpdateBCCTTUHCM form = OpenSpecialUnitUpdate(out standard);
@@ -396,7 +396,7 @@ namespace BRISANEX.Tests
         }
 
         [Fact]
-        public void J42_CancelClosesTheDialogWithoutCopying()
+        public void CancelClosesTheDialogWithoutCopying()
         {
             string[] standard;
             frmUpdateBCCTTUHCM form = OpenSpecialUnitUpdate(out standard);
