@@ -409,6 +409,7 @@ namespace BRISANEX
                         // itself. booResult reflects only the last statement.
                         Hashtable htable_ChildNodes = new Hashtable();
                         CSupportMethod.getAllChildNodes(tviewMenu.SelectedNode, tviewMenu.SelectedNode.Level, ref htable_ChildNodes);
+                        htable_ChildNodes.Remove(tviewMenu.SelectedNode.Name);
                         IDictionaryEnumerator enumerator = htable_ChildNodes.GetEnumerator();
                         while (enumerator.MoveNext())
                         {
