@@ -341,8 +341,9 @@ namespace BRISANEX
             System.Collections.ArrayList arrDropped = new System.Collections.ArrayList();
             foreach (DataRow r in dtConstraint.Rows)
             {
-                if (arrDropped.Contains(r["table_khoa_ngoai"] + "." + r["CONSTRAINT_NAME"])) continue;
-                arrDropped.Add(r["table_khoa_ngoai"] + "." + r["CONSTRAINT_NAME"]);
+                string strKey = r["table_khoa_ngoai"] + "." + r["CONSTRAINT_NAME"];
+                if (arrDropped.Contains(strKey)) continue;
+                arrDropped.Add(strKey);
                 //Xoa khoa
                 //Thuc hien
                 string constraintName = "ALTER TABLE \"public\".\"" + r["table_khoa_ngoai"].ToString() + "\"  DROP CONSTRAINT \"" + r["CONSTRAINT_NAME"].ToString() + "\" RESTRICT;";
