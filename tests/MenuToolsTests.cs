@@ -294,10 +294,11 @@ namespace BRISANEX.Tests
         static frmDanhSoChungTu Renumber(string maCtu, string from, string to, string prefix, int start, int width, string suffix, string pickedBeforeApply = null)
         {
             frmDanhSoChungTu frm = FromMenu<frmDanhSoChungTu>("frmDanhSoChungTu");
+            ComboBox cb = (ComboBox)Field(frm, "cbLoaiChungTu");
+            Action<string> pickType = ma => cb.SelectedIndex = cb.Items.Cast<DataRowView>().ToList().FindIndex(r => r["MA_CTU"].ToString() == ma);
             Ui.Run(() =>
             {
-                ComboBox cb = (ComboBox)Field(frm, "cbLoaiChungTu");
-                cb.SelectedIndex = cb.Items.Cast<DataRowView>().ToList().FindIndex(r => r["MA_CTU"].ToString() == maCtu);
+                pickType(maCtu);
                 ((Control)Field(frm, "dtbFromDate")).Text = from;
                 ((Control)Field(frm, "dtbToDate")).Text = to;
                 ((Control)Field(frm, "txtTienTo")).Text = prefix;
@@ -312,11 +313,7 @@ namespace BRISANEX.Tests
             Click(frm, "btDanhlaisochungtu");
             for (int i = 0; i < 300 && Ui.Run(() => grid().Rows.Cast<DataRow>().Any(r => r["sochungtu_moi"].ToString() == "")); i++) Ui.Pump(100);
             if (pickedBeforeApply != null)
-                Ui.Run(() =>
-                {
-                    ComboBox cb = (ComboBox)Field(frm, "cbLoaiChungTu");
-                    cb.SelectedIndex = cb.Items.Cast<DataRowView>().ToList().FindIndex(r => r["MA_CTU"].ToString() == pickedBeforeApply);
-                });
+                Ui.Run(() => pickType(pickedBeforeApply));
             Click(frm, "btThuchien");
             for (int i = 0; i < 300 && Ui.Run(() => grid() != Field(frm, "dtChungTu")); i++) Ui.Pump(100);
             Assert.True(Ui.Messages == "", Ui.Messages);
