@@ -469,6 +469,8 @@ namespace BRISANEX
             if (rd_Giay_DNTTTU_C302.Visible == true && rd_Giay_DNTTTU_C203.Visible == true)
             {
                 rd_Giay_DNTTTU_C203.Checked = true;
+                // Back beside C203, where a listing with C3-02 alone may have moved it.
+                rd_Giay_DNTTTU_C302.Location = new Point(rd_Giay_DNTTTU_C203.Right + 10, rd_Giay_DNTTTU_C203.Top);
             }
             else
             {

@@ -139,7 +139,10 @@ namespace BRISANEX.Tests
         {
             Listing("1", "31/01/2026", 4, 5);
             Listing("2", "28/02/2026", 6);
+            // Listing 1 names accounts of the C3-02 request alone.
+            TestDb.Exec(TestDb.Unit, "update \"SLGOC\" set \"DIEUKIEN_LOC\" = replace(\"DIEUKIEN_LOC\", '@336@6612@', '@441@241@') where \"SO_BKKB\" = '1'");
             frmSLGOC f = FromMenu();
+            ToTab3(f);
 
             DataTable listings = Rows(f, "dgrSoBangKe");
             Assert.Equal(new object[] { 1, 2 }, listings.Rows.Cast<DataRow>().Select(r => r["SO_BKKB"]).ToArray());
@@ -151,6 +154,9 @@ namespace BRISANEX.Tests
             Assert.Equal("28/02/2026", Ui.Run(() => ((Control)Field(f, "dtDenngay")).Text));
             Assert.Equal("KB1.3 336 6612", Ui.Run(() => string.Join(" ", new[] { "txtNVU__TEN_NVU", "txtDM_TK__MA_TK", "txtSLGOC__TK_NO" }.Select(n => ((Control)Field(f, n)).Text))));
             Assert.False(Ui.Run(() => (bool)((DataGridView)Field(f, "dgrSoBangKe"))[0, 0].Value));
+            // Listing 2 offers both requests: each radio button is in its own place again.
+            ToTab3(f);
+            Assert.True(Ui.Run(() => ((Control)Field(f, "rd_Giay_DNTTTU_C302")).Left > ((Control)Field(f, "rd_Giay_DNTTTU_C203")).Right));
 
             Check(f, "rd_List_SODU");
             Click(f, "ifS2008_ButtonText3");
