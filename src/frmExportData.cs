@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
@@ -188,11 +189,14 @@ namespace BRISANEX
                     bb.AppendChild(xNodeT);
                     foreach (DataColumn dc in dt.Columns)
                     {
-                        // Each column becomes an element named after it. Values go through
-                        // ToString, so a database null and an empty string both export as an empty
-                        // element.
+                        // Each column becomes an element named after it, in a text that the
+                        // import's quoted values read back whatever the desktop's culture: dates in
+                        // ISO form, bytes as PostgreSQL's hex bytea text, the rest invariant. A
+                        // database null and an empty string both export as an empty element.
                         xNode = xmlDoc.CreateElement(dc.ColumnName);
-                        xText = xmlDoc.CreateTextNode(dr[dc].ToString());
+                        object value = dr[dc];
+                        xText = xmlDoc.CreateTextNode(value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture)
+                            : value is byte[] ? "\\x" + BitConverter.ToString((byte[])value).Replace("-", "") : Convert.ToString(value, CultureInfo.InvariantCulture));
                         xNode.AppendChild(xText);
                         xNodeT.AppendChild(xNode);
                     }

@@ -273,6 +273,9 @@ namespace BRISANEX
                     }
                 }
             }
+            // Without key columns no row of the table is this row: it is added.
+            if (condition.Length == 0)
+                return false;
             string strSQL = "select 1 from \"" + EscapeIdentifier(tableName) + "\" where " + condition;
             CGetData DataAccess = new CGetData(_strCon);
             DataTable dt = DataAccess.GetDataTableBySql(strSQL);
@@ -402,7 +405,7 @@ namespace BRISANEX
             if (pk.Length == 0)
                 return true;
             pk = pk.Remove(pk.Length - 1);
-            if (tableNode.Attributes["PK"].Value != pk)
+            if (tableNode.Attributes["PK"] == null || tableNode.Attributes["PK"].Value != pk)
                 return false;
 
             return true;

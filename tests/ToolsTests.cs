@@ -4,6 +4,8 @@ using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Data;
+using System.Globalization;
+using System.Threading;
 using IFS2008_Util;
 using System.Windows.Forms;
 using IFS2008_Controls;
@@ -123,22 +125,25 @@ namespace BRISANEX.Tests
             foreach (string name in names) Ui.Find<CheckBox>(form, name).Checked = true;
         }
 
-        /// <summary>Exports XK_THU (three rows, a time of day, a trigger) to a file through frmExportData.</summary>
-        static string Export(bool withScript)
+        /// <summary>Exports XK_THU (three rows, a time of day, bytes, a trigger) to a file through frmExportData, on a Vietnamese desktop.</summary>
+        static string Export(bool withScript, bool create = true)
         {
-            TestDb.Exec(TestDb.Unit, "create table \"XK_THU\" (\"ID\" integer primary key, \"TEN\" text, \"NGAY\" timestamp);"
-                + "insert into \"XK_THU\" values (1, 'một', '2026-01-20 15:30'), (2, 'hai', null), (3, 'ba', null);"
+            if (create) TestDb.Exec(TestDb.Unit, "create table \"XK_THU\" (\"ID\" integer primary key, \"TEN\" text, \"NGAY\" timestamp, \"ANH\" bytea);"
+                + "insert into \"XK_THU\" values (1, 'một', '2026-01-20 15:30', '\\x00ff'), (2, 'hai', null, null), (3, 'ba', null, null);"
                 + "create function xk_thu_ghi() returns trigger as $$ begin return new; end $$ language plpgsql;"
                 + "create trigger \"tri_xk_thu\" after update on \"XK_THU\" for each row execute procedure xk_thu_ghi();");
             string file = Temp("export.zip");
             frmExportData form = Session.OpenForm<frmExportData>();
             Ui.Run(() =>
             {
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("vi-VN");
                 Pick(Ui.Find<ComboBox>(form, "cboTable"), "XK_THU");
                 Check(form, "chkExport", "chkCreatePK");
                 if (withScript) Check(form, "chkCreateTable");
                 Ui.Find<TextBox>(form, "txtPath").Text = file;
                 Ui.Find<Button>(form, "btnExport").PerformClick();
+                Thread.CurrentThread.CurrentCulture = culture;
                 form.Close();
             });
             return file;
@@ -168,7 +173,14 @@ namespace BRISANEX.Tests
             TestDb.Exec(TestDb.Unit, "delete from \"XK_THU\"");
             Import(file);
             Assert.True(Ui.Messages.EndsWith("Import dữ liệu thành công"), Ui.Messages);
-            Assert.Equal("1:một:2026-01-20 15:30:00,2:hai:,3:ba:", Rows("select \"ID\" || ':' || \"TEN\" || ':' || coalesce(\"NGAY\"::text, '') from \"XK_THU\" order by 1"));
+            Assert.Equal("1:một:2026-01-20 15:30:00:\\x00ff,2:hai::,3:ba::", Rows("select \"ID\" || ':' || \"TEN\" || ':' || coalesce(\"NGAY\"::text, '') || ':' || coalesce(\"ANH\"::text, '') from \"XK_THU\" order by 1"));
+
+            // A table without a key: each row of the file is added, none is looked up.
+            TestDb.Exec(TestDb.Unit, "alter table \"XK_THU\" drop constraint \"XK_THU_pkey\"");
+            Ui.Reset();
+            Import(Export(false, false));
+            Assert.True(Ui.Messages.EndsWith("Import dữ liệu thành công"), Ui.Messages);
+            Assert.Equal("1,1,2,2,3,3", Rows("select \"ID\"::text from \"XK_THU\" order by 1"));
         }
 
         [Fact]
